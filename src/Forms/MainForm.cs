@@ -10,7 +10,7 @@ namespace CczEditor.Forms
     /// <summary>
     /// Main window: picks the config type, opens a game folder and opens every editor on it.
     /// </summary>
-    internal class MainForm : Form
+    internal partial class MainForm : Form
     {
         const string ProgramName = "CczEditor";
 
@@ -20,6 +20,7 @@ namespace CczEditor.Forms
         ToolStripMenuItem tsmiFile;
         ToolStripMenuItem tsmiOpen;
         ToolStripMenuItem tsmiExit;
+        ToolStripMenuItem tsmiEdit;
         ToolStripComboBox tscbConfig;
         Panel pnlEditor;
 
@@ -41,6 +42,23 @@ namespace CczEditor.Forms
                 OpenFolder(folder);
             }
             SetTitle();
+        }
+
+        /// <summary>
+        /// Adds an editor's entry to the edit menu; it opens only once a game folder is open.
+        /// </summary>
+        ToolStripMenuItem AddMenu(string text, Action open)
+        {
+            var item = new ToolStripMenuItem(text);
+            item.Click += (sender, e) =>
+            {
+                if (FilesLoaded())
+                {
+                    open();
+                }
+            };
+            tsmiEdit.DropDownItems.Add(item);
+            return item;
         }
 
         /// <summary>
@@ -131,6 +149,15 @@ namespace CczEditor.Forms
             SetTitle();
         }
 
+        /// <summary>
+        /// Opens a sheet beside the main window.
+        /// </summary>
+        public Form ShowForm(Form form)
+        {
+            form.Show(this);
+            return form;
+        }
+
         bool FilesLoaded()
         {
             if (Program.ExeData == null || Program.ExeData.CurrentStream == null)
@@ -154,6 +181,7 @@ namespace CczEditor.Forms
             tsmiFile = new ToolStripMenuItem();
             tsmiOpen = new ToolStripMenuItem();
             tsmiExit = new ToolStripMenuItem();
+            tsmiEdit = new ToolStripMenuItem();
             tscbConfig = new ToolStripComboBox();
             pnlEditor = new Panel();
             msMain.SuspendLayout();
@@ -161,7 +189,7 @@ namespace CczEditor.Forms
             // 
             // msMain
             // 
-            msMain.Items.AddRange(new ToolStripItem[] { tsmiFile, tscbConfig });
+            msMain.Items.AddRange(new ToolStripItem[] { tsmiFile, tsmiEdit, tscbConfig });
             msMain.Name = "msMain";
             // 
             // tsmiFile
@@ -175,6 +203,8 @@ namespace CczEditor.Forms
             tsmiExit.Name = "tsmiExit";
             tsmiExit.Text = "종료(&X)";
             tsmiExit.Click += tsmiExit_Click;
+            tsmiEdit.Name = "tsmiEdit";
+            tsmiEdit.Text = "편집(&E)";
             // 
             // tscbConfig
             // 

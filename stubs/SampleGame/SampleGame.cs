@@ -9,7 +9,7 @@ using System.Xml;
 
 namespace SampleGame
 {
-    public static class SampleGame
+    public static partial class SampleGame
     {
         public const string ExeFileName = "Game.exe";
         /// <summary>
