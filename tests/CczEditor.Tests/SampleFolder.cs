@@ -27,6 +27,30 @@ namespace CczEditor.Tests
 
         protected string PathOf(string name) => Path.Combine(Folder, name);
 
+        /// <summary>
+        /// Runs an action that opens modal windows (message boxes, dialogs), closing each one as
+        /// it opens, so that a test never waits on a window nobody can answer.
+        /// </summary>
+        protected static void CloseDialogs(Action action)
+        {
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                    {
+                        if (form.Modal)
+                        {
+                            form.Close();
+                            break;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+
         public void Dispose()
         {
             Main.Close();
