@@ -112,6 +112,9 @@ namespace CczEditor.Forms
             GameFolder = Path.GetFullPath(folder);
             Program.CurrentConfig.DataFileDirectory = GameFolder;
             Program.ExeData = new ExeData(Path.Combine(GameFolder, Program.CurrentConfig.ExeFileName));
+            Program.GameData = new GameData(Path.Combine(GameFolder, "Data.e5"));
+            Program.ImsgData = new ImsgData(Path.Combine(GameFolder, "Imsg.e5"));
+            Program.StarData = new StarData(Path.Combine(GameFolder, "Star.e5"));
 
             if (Program.ExeData.CurrentStream == null)
             {
@@ -122,6 +125,13 @@ namespace CczEditor.Forms
         static void CloseFiles()
         {
             Program.ExeData?.Close();
+            Program.GameData?.Close();
+            Program.ImsgData?.Close();
+            Program.StarData?.Close();
+            Program.SavebData?.Close();
+            Program.SaveData?.Close();
+            Program.SavedData?.Close();
+            Program.Mp3Data?.Close();
         }
 
         void SetTitle()
