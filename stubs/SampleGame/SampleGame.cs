@@ -44,6 +44,7 @@ namespace SampleGame
 
             Directory.CreateDirectory(folder);
             System.IO.File.WriteAllBytes(Path.Combine(folder, config["ExeFileName"].InnerText), Exe(config));
+            WritePictures(folder);
         }
 
         static Dictionary<string, int> Offsets(XmlElement config)
