@@ -89,6 +89,8 @@ namespace SampleGame
                 Name(exe, categories[i], 8, string.Format("계열{0}", i));
             }
 
+            Terrain(exe, offsets, categories.Count);
+
             for (int i = 0; i <= offsets["Exe_Code_Count"]; i++)
             {
                 Name(exe, offsets["Exe_Code_Name_Offset"] + i * 16, 15, string.Format("특기{0}", i));
