@@ -45,6 +45,7 @@ namespace SampleGame
             Directory.CreateDirectory(folder);
             System.IO.File.WriteAllBytes(Path.Combine(folder, config["ExeFileName"].InnerText), Exe(config));
             WritePictures(folder);
+            WriteData(folder, config);
         }
 
         static Dictionary<string, int> Offsets(XmlElement config)
