@@ -1,4 +1,8 @@
 using System.Drawing;
+using System.Linq;
+using System.Resources;
+using CczEditor.Controls;
+using CczEditor.Controls.DataControls;
 using CczEditor.Resources;
 using Xunit;
 
@@ -40,6 +44,43 @@ namespace CczEditor.Tests
             Assert.Null(faces.GetImage(0));
             Assert.Equal(0, new UnitAtkResources(PathOf("없음.e5")).GetImageLength());
             Assert.Null(new ItemResources(PathOf("없음.e5")).GetdllImage(PathOf("없음.dll"), 0, true));
+        }
+
+        class Sheet : BaseForm
+        {
+            public FaceResources Pictures => Faces;
+        }
+
+        class Panel : BaseDataControl
+        {
+            public UnitSpcResources Pictures => UnitSpc;
+        }
+
+        [Fact]
+        public void WindowsAndPanelsFindThePicturesBesideTheDataFiles()
+        {
+            using (var sheet = new Sheet())
+            using (var panel = new Panel())
+            {
+                // building the window has read its "$this.Icon" from the embedded resources
+                Assert.NotNull(sheet.Pictures.GetImage(0));
+                Assert.NotNull(panel.Pictures.GetImage(0));
+                Assert.True(panel.ExeDataLoaded);
+            }
+        }
+
+        [Fact]
+        public void EveryFormFindsItsDesignerResources()
+        {
+            var names = typeof(Program).Assembly.GetManifestResourceNames();
+            foreach (var form in "BaseForm ItemView MagicView ImageView CodeGrowth ForceView FaceView Restraint Corporation Information SaveRenewal SpecialForceCodes ColorTable StartPage TreasureData".Split(' '))
+            {
+                Assert.Contains("CczEditor.Controls.DataControls." + form + ".resources", names);
+            }
+            var startPage = new ResourceManager("CczEditor.Controls.DataControls.StartPage", typeof(Program).Assembly);
+            Assert.IsAssignableFrom<Image>(startPage.GetObject("pbStartPage2.BackgroundImage"));
+            var treasure = new ResourceManager("CczEditor.Controls.DataControls.TreasureData", typeof(Program).Assembly);
+            Assert.Contains("보물", treasure.GetString("txtTreasureExplain.Text"));
         }
     }
 }
