@@ -29,6 +29,11 @@ namespace CczEditor.Forms
         public MainForm(string folder)
         {
             InitializeComponent();
+            AddMenu("보물 편집", () => ShowEditor(new CczEditor.Controls.DataControls.TreasureData()));
+            AddMenu("열전 편집", () => ShowEditor(new CczEditor.Controls.DataControls.AllImsgData()));
+            AddMenu("특수조형지정", () => ShowEditor(new CczEditor.Controls.ExtensionsControls.ImageChange()));
+            AddMenu("병종상성설정", () => ShowForm(new CczEditor.Controls.DataControls.Restraint()));
+            AddMenu("착용병종설정", () => ShowForm(new CczEditor.Controls.DataControls.Corporation()));
 
             _configs.ReadXml();
             tscbConfig.Items.AddRange(_configs.Keys.ToArray<object>());

@@ -46,6 +46,7 @@ namespace SampleGame
             System.IO.File.WriteAllBytes(Path.Combine(folder, config["ExeFileName"].InnerText), Exe(config));
             WritePictures(folder);
             WriteData(folder, config);
+            Editors(folder, config);
         }
 
         static Dictionary<string, int> Offsets(XmlElement config)

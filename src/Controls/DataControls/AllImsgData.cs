@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using CczEditor.Data;
 
 namespace CczEditor.Controls.DataControls {
     public partial class AllImsgData : BaseDataControl

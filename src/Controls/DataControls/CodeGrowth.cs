@@ -183,9 +183,9 @@ namespace CczEditor.Controls.DataControls {
 
 				// The hit-area checkbox is usable when either marker is present. It starts checked
 				// only when the full 57809 word is there.
-				ccbHitareaEdit.Enabled = (Program.ExeData.Twobyteload(0, 128339) == 57809 || Program.ExeData.Onebyteload(0, 128339) == 177) && Program.ExeData.Onebyteload(0, 128322) != 72;
+				ccbHitareaEdit.Enabled = (Program.ExeData.Twobyteload(0, 128339) == 57809 || Program.ExeData.Onebyteload(0, 128339) == 177) && Program.ExeData.Onebyteload(0, 128336) != 72;
 				ccbHitareaEdit.Checked = Program.ExeData.Twobyteload(0, 128339) == 57809;
-				cbHitarea.Enabled = !ccbHitareaEdit.Checked && Program.ExeData.Onebyteload(0, 128339) == 177 && Program.ExeData.Onebyteload(0, 128322) != 72;
+				cbHitarea.Enabled = !ccbHitareaEdit.Checked && Program.ExeData.Onebyteload(0, 128339) == 177 && Program.ExeData.Onebyteload(0, 128336) != 72;
 				cbHitarea.SelectedIndex = cbHitarea.Enabled ? Program.ExeData.Onebyteload(0, 128340) : -1;
 
 				nc1stGrowth.Enabled = Program.ExeData.Twobyteload(0, 128316) == 64128;

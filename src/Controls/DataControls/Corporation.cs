@@ -52,7 +52,7 @@ namespace CczEditor.Controls.DataControls
 
         private void lbList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (lbList.SelectedIndex >= 0 || lbList.SelectedIndex < lbList.Items.Count)
+            if (lbList.SelectedIndex >= 0 && lbList.SelectedIndex < lbList.Items.Count)
             {
                 // Clears every check and re-checks the selected category before its row is
                 // applied.

@@ -46,6 +46,19 @@ namespace CczEditor.Controls.ExtensionsControls
             // Load starts with an empty list. Entries must be added before a file load can select
             // index 0.
             lbList.Items.Clear();
+            ncOffset.Value = Config.ConfigOperation.SystemConfig.SpecialImageDesignatedOffset;
+
+            // 武将名称和兵种: one entry a unit, its troop type beside it for GetParm2.
+            if (Program.GameData != null && Program.GameData.CurrentStream != null)
+            {
+                _names = Program.GameData.UnitNameList(true);
+                _forces = new List<byte>();
+                for (int i = 0; i < _names.Count; i++)
+                {
+                    _forces.Add(Program.GameData.UnitGet(i)[0x11]);
+                }
+                lbList.Items.AddRange(_names.ToArray());
+            }
 
             //初始化的时候读取一下兵种大小文件
             UnitAtk.GetImageLength();
@@ -102,6 +115,14 @@ namespace CczEditor.Controls.ExtensionsControls
         /// <param name="e"></param>
         private void lbList_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // The unit's sprites are shown whether or not a file is open.
+            if (_forces != null && lbList.SelectedIndex >= 0 && lbList.SelectedIndex < _forces.Count)
+            {
+                SetValueToControls(UnitAtk != null && UnitAtk.Exists ? GetImages(lbList.SelectedIndex, UnitAtk.GetImage) : null,
+                    UnitMov != null && UnitMov.Exists ? GetImages(lbList.SelectedIndex, UnitMov.GetImage) : null,
+                    UnitSpc != null && UnitSpc.Exists ? GetImages(lbList.SelectedIndex, UnitSpc.GetImage) : null);
+            }
+
             // Both a null stream and an index of -1 (nothing selected) are ignored. The upper
             // bound protects against the index outrunning the list.
             if (_fs == null  || lbList.SelectedIndex < 0 || lbList.SelectedIndex >= lbList.Items.Count)
@@ -262,6 +283,22 @@ namespace CczEditor.Controls.ExtensionsControls
 
             return parm2;
         }
+        /// <summary>
+        /// 武将的造型: a troop type of a three-grade line (below 39) shows its three tiers, three
+        /// sprites apart in the block of nine of its GetParm2 value; any other type shows one. The
+        /// key is the sprite number, counted from 1.
+        /// </summary>
+        private KeyValuePair<int, Image>[] GetImages(int unitIndex, Func<int, Image> getImage)
+        {
+            int count = GetParm2(unitIndex) * 9;
+            var images = new KeyValuePair<int, Image>[_forces[unitIndex] < 39 ? 3 : 1];
+            for (int i = 0; i < images.Length; i++)
+            {
+                images[i] = new KeyValuePair<int, Image>(count + i * 3 + 1, getImage(count + i * 3));
+            }
+            return images;
+        }
+
         private void cbType_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
@@ -336,7 +373,7 @@ namespace CczEditor.Controls.ExtensionsControls
         {
             // The offset is stored in the shared system config only when this button is pressed.
             // Typing in the box alone changes nothing there.
-            ConfigOperation.SystemConfig.SpecialImageDesignatedOffset = (int)ncOffset.Value;
+            Config.ConfigOperation.SystemConfig.SpecialImageDesignatedOffset = (int)ncOffset.Value;
         }
 
         #region 组件设计器生成的代码
