@@ -158,8 +158,9 @@ namespace CczEditor.Controls.DataControls
             else if (e.NewValue == CheckState.Checked)
             {
                 int subtraction = 1;
-                // Refuses the check when the estimate would reach the table size.
-                if (target + checkedListBox.CheckedIndices.Count >= Count)
+                // Refuses the check when the estimate with the new member (the row then costs
+                // CheckedIndices.Count + 2 bytes) would pass the table size.
+                if (target + checkedListBox.CheckedIndices.Count + 1 >= Count)
                 {
                     e.NewValue = CheckState.Unchecked;
                     subtraction--;
