@@ -98,10 +98,20 @@ namespace SampleGame
             // Critical lines: the unit of each of the first 21, two bytes each.
             for (int i = 0; i < 21; i++)
             {
-                exe[offsets["Exe_Critical_Offset"] + i * 2] = (byte)(i % offsets["Game_Unit_Count"]);
+                exe[offsets["Exe_Critical_Offset"] + i * 2] = (byte)(i % Units.Length);
             }
 
             System.IO.File.WriteAllBytes(path, exe);
+
+            // The units' troop types (byte 0x11 of a unit in Data.e5), of three-grade lines and single ones.
+            string data = Path.Combine(folder, "Data.e5");
+            var units = System.IO.File.ReadAllBytes(data);
+            byte[] forces = { 0, 4, 9, 15, 40, 50 };
+            for (int i = 0; i < Units.Length; i++)
+            {
+                units[offsets["Game_Unit_Offset"] + i * UnitLength + 0x11] = forces[i];
+            }
+            System.IO.File.WriteAllBytes(data, units);
         }
     }
 }
