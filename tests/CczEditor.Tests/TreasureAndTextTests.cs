@@ -116,7 +116,7 @@ namespace CczEditor.Tests
                 Click(texts, tabs[tab].save);
                 foreach (var text in tabs[tab].texts)
                 {
-                    Assert.Equal(text.box + "의 글", Utils.ByteToString(text.get(1), 0, 18));
+                    Assert.Equal(text.box + "의 글", Utils.ByteToString(text.get(1)));
                 }
             }
             Assert.Equal(3, Program.ExeData.Twobyteload(1 * 2, Offset("Exe_Critical_Offset")));

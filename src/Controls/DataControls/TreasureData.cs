@@ -818,6 +818,10 @@ namespace CczEditor.Controls.DataControls
         /// </summary>
         private void cbEffectName_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Removing the selected item in btnNameSave_Click clears the selection (Mono raises
+            // this event for it); the re-selection that follows loads the entry.
+            if (cbEffectName.SelectedIndex < 0) return;
+
             List<string> sbStr = new List<string>();
             sbStr.AddRange(Program.CurrentConfig.ItemConfigs.AuxiliaryEffects(false).Values.ToArray());
             // Indexes the AuxiliaryEffects(false) list with the combo index. That list must have
