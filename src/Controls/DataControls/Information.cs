@@ -130,9 +130,9 @@ namespace CczEditor.Controls.DataControls
 			var address = 18816 + (number - 1) * 80;
 			this.Length = 80;
 
-			// Same layout as MagicAdvantige without the leading tactic byte, yet i still starts at
-			// the first byte and ++i skips it.
-			for (var i = 0; i < this.Length && Program.ExeData.Onebyteload(0, address + i) != 0xff; i += 2)
+			// One record, laid out as in MagicAdvantige without the leading tactic byte: i starts one
+			// before the block so that the first ++i lands on its first troop id.
+			for (var i = -1; i < 0; i = this.Length)
 			{
 				result.Append("병종 : ");
 

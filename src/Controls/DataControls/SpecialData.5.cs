@@ -399,9 +399,9 @@ namespace CczEditor.Controls.DataControls
                     lvAbilLevel.Items[0].Text = "0";
                     if (offset != 0)
                     {
-                        // byte.Parse throws on text above 255, even though the edit check accepts
-                        // values up to 255 * factor.
-                        int val = byte.Parse(lvAbilLevel.Items[i].Text) / factor;
+                        // The edit check accepts values up to 255 * factor, so the text is parsed
+                        // as an int before the division brings it back into a byte.
+                        int val = int.Parse(lvAbilLevel.Items[i].Text) / factor;
                         Program.ExeData.Onebytesave(0, offset, (byte)val);
                     }
                 }

@@ -31,7 +31,9 @@ namespace CczEditor.Controls.DataControls
             }
             else if (btnModTitleExtension.FlatStyle == FlatStyle.Flat)
             {
-                Program.ExeData.Namesave(570072, 16, Utils.GetBytes(txtModSecondTitle.Text));
+                // As the detail view loads them: the title at 570072, the first name at 578120.
+                Program.ExeData.Namesave(570072, 16, Utils.GetBytes(txtModTitle.Text));
+                Program.ExeData.Namesave(578120, 16, Utils.GetBytes(txtModSecondTitle.Text));
                 Program.ExeData.Namesave(565536, 20, Utils.GetBytes(txtModThirdTitle.Text));
                 Program.ExeData.Namesave(578144, 24, Utils.GetBytes(txtModCloseTitle.Text));
                 Program.ExeData.Namesave(578168, 28, Utils.GetBytes(txtModClose.Text));

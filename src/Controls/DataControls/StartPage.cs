@@ -8,7 +8,7 @@ namespace CczEditor.Controls.DataControls
         /// The 7.0 Pro layout keeps the same three bytes 7 positions later (177083 against 177076)
         /// with different values.
         /// </summary>
-        private bool Seven_Pro = (Program.CurrentConfig.TypeName == "Calterix 7.0 Pro");
+        private bool Seven_Pro = (Program.CurrentConfig.TypeName == "Star175 7.0 Pro");
 
         public StartPage()
 		{
