@@ -42,8 +42,10 @@ namespace CczEditor.Controls.DataControls
             this.clbListUnit.Items.AddRange(GameData.UnitNameList(true).ToArray());
             this.Order = new byte[this.lbListMagic.Items.Count * ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count)];
             this.Select_Edit(number);
-            this.cbselect.SelectedIndex = number;
+            // The first tactic is selected before the entry, so that its checks do not replace
+            // those of an 80-byte entry.
             this.lbListMagic.SelectedIndex = 0;
+            this.cbselect.SelectedIndex = number;
         }
 
         private void btnChange_Click(object sender, EventArgs e)
