@@ -34,6 +34,7 @@ namespace CczEditor.Forms
             AddMenu("특수조형지정", () => ShowEditor(new CczEditor.Controls.ExtensionsControls.ImageChange()));
             AddMenu("병종상성설정", () => ShowForm(new CczEditor.Controls.DataControls.Restraint()));
             AddMenu("착용병종설정", () => ShowForm(new CczEditor.Controls.DataControls.Corporation()));
+            AddMenu("지형 설정", () => ShowEditor(new CczEditor.Controls.DataControls.TerrainData()));
 
             _configs.ReadXml();
             tscbConfig.Items.AddRange(_configs.Keys.ToArray<object>());

@@ -6,6 +6,134 @@ namespace CczEditor.Controls.DataControls
     public partial class TerrainData : BaseDataControl
     {
         /// <summary>
+        /// Number of terrains. Affinity and movement cost are flat category-by-terrain tables
+        /// (entry = category * 30 + terrain); the tactic elements and the attribute are one byte per
+        /// terrain.
+        /// </summary>
+        private const int TerrainCount = 30;
+
+        public TerrainData()
+        {
+            InitializeComponent();
+            // The designer sets no size of its own; the special panel covers the whole control.
+            Size = gbSpcTerrain.Size;
+        }
+
+        /// <summary>
+        /// The control of one terrain by its designer name, e.g. ("ncMobility", 0) gives
+        /// ncMobility01.
+        /// </summary>
+        private Control TerrainControl(string prefix, int terrain)
+        {
+            return Controls.Find(prefix + (terrain + 1).ToString("00"), true)[0];
+        }
+
+        private void TerrainData_Load(object sender, EventArgs e)
+        {
+            var categories = Program.CurrentConfig.ForceCategoryNames;
+            lbList.Items.Clear();
+            lbList.Items.AddRange(categories.ToArray());
+
+            // The search box offers the names without their "XX," prefix, as the search compares
+            // them.
+            var names = new AutoCompleteStringCollection();
+            foreach (string category in categories) names.Add(category.Substring(category.IndexOf(',') + 1));
+            txtSearch.AutoCompleteCustomSource = names;
+
+            // Setting the index fires SelectedIndexChanged, which loads row 0.
+            if (lbList.Items.Count > 0) lbList.SelectedIndex = 0;
+            lbList.Focus();
+        }
+
+        private void lbList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (lbList.SelectedIndex < 0 || lbList.SelectedIndex >= lbList.Items.Count) return;
+            int row = lbList.SelectedIndex * TerrainCount;
+
+            for (int i = 0; i < TerrainCount; i++)
+            {
+                ((NumericControl)TerrainControl("ncTerrain", i)).Value = Program.ExeData.Dataload(row + i, "Exe_Terrain_Offset");
+                ((NumericControl)TerrainControl("ncMobility", i)).Value = Program.ExeData.Dataload(row + i, "Exe_Mobility_Offset");
+            }
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (lbList.SelectedIndex < 0 || lbList.SelectedIndex >= lbList.Items.Count) return;
+            int row = lbList.SelectedIndex * TerrainCount;
+
+            for (int i = 0; i < TerrainCount; i++)
+            {
+                // Both number boxes are limited to 0–255 by the designer, so each value fits a byte.
+                Program.ExeData.Datasave(row + i, "Exe_Terrain_Offset", (byte)((NumericControl)TerrainControl("ncTerrain", i)).Value);
+                Program.ExeData.Datasave(row + i, "Exe_Mobility_Offset", (byte)((NumericControl)TerrainControl("ncMobility", i)).Value);
+            }
+
+            lbList.Focus();
+        }
+
+        private void btnRestore_Click(object sender, EventArgs e)
+        {
+            // Discards unsaved edits by reloading the current category from the executable.
+            lbList_SelectedIndexChanged(lbList, new EventArgs());
+        }
+
+        private void Save_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Enter in any number box writes the current category.
+            if (e.KeyCode == Keys.Enter) btnSave_Click(sender, e);
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            // Exact match against the name after the "XX," prefix; the first match wins.
+            for (int i = 0; i < lbList.Items.Count; i++)
+            {
+                string category = lbList.Items[i].ToString();
+                if (txtSearch.Text != category.Substring(category.IndexOf(',') + 1)) continue;
+                lbList.SelectedIndex = i;
+                return;
+            }
+            Utils.HintUser("검색 결과가 없습니다.");
+        }
+
+        private void txtSearch_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Return) return;
+            btnSearch_Click(sender, e);
+        }
+
+        private void btnChange_Click(object sender, EventArgs e)
+        {
+            // btnChanges and btnChange both switch between the category grids and the special
+            // panel. The panel is reloaded from the executable each time it is shown.
+            bool special = !gbSpcTerrain.Visible;
+            if (special) btnSpcRestore_Click(sender, e);
+            gbSpcTerrain.Visible = special;
+            tlpMainContainer.Visible = !special;
+        }
+
+        private void btnSpcRestore_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < TerrainCount; i++)
+            {
+                // The stored byte is the combo index: the element bitmask (화 1, 수 2, 풍 4, 지 8)
+                // and the attribute number (00–05).
+                ((ComboBox)TerrainControl("cbTerMagic", i)).SelectedIndex = Program.ExeData.Dataload(i, "Exe_Terrain_Magic_Offset");
+                ((ComboBox)TerrainControl("cbMob", i)).SelectedIndex = Program.ExeData.Dataload(i, "Exe_Terrain_Attribute_Offset");
+            }
+        }
+
+        private void btnSpcSave_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < TerrainCount; i++)
+            {
+                Program.ExeData.Datasave(i, "Exe_Terrain_Magic_Offset", (byte)((ComboBox)TerrainControl("cbTerMagic", i)).SelectedIndex);
+                Program.ExeData.Datasave(i, "Exe_Terrain_Attribute_Offset", (byte)((ComboBox)TerrainControl("cbMob", i)).SelectedIndex);
+            }
+        }
+
+        /// <summary>
         /// Special panel starts hidden over the grids; tactic combo index is an element bitmask (3
         /// = fire+water).
         /// </summary>
