@@ -35,6 +35,9 @@ namespace CczEditor.Forms
             AddMenu("병종상성설정", () => ShowForm(new CczEditor.Controls.DataControls.Restraint()));
             AddMenu("착용병종설정", () => ShowForm(new CczEditor.Controls.DataControls.Corporation()));
             AddMenu("지형 설정", () => ShowEditor(new CczEditor.Controls.DataControls.TerrainData()));
+            AddMenu("물품 정보", () => ShowForm(new CczEditor.Controls.DataControls.ItemView(0)));
+            AddMenu("책략 정보", () => ShowForm(new CczEditor.Controls.DataControls.MagicView(0)));
+            AddMenu("부대 정보", () => ShowForm(new CczEditor.Controls.DataControls.ForceView(0)));
 
             _configs.ReadXml();
             tscbConfig.Items.AddRange(_configs.Keys.ToArray<object>());

@@ -47,6 +47,7 @@ namespace SampleGame
             WritePictures(folder);
             WriteData(folder, config);
             Editors(folder, config);
+            WriteViews(folder, config);
         }
 
         static Dictionary<string, int> Offsets(XmlElement config)

@@ -65,8 +65,9 @@ namespace CczEditor.Controls.DataControls
                         {
                             lblWaponName.Text = Utils.ByteToString(Program.ExeData.Nameload(0x8AC70 + 5 * (ae / 2), 8), 0, 4);
 
-                            a = 9 + Wepons;
-                            ae = Wepons;
+                            // The loop's increment then lands on the first armour code.
+                            a = 8 + Wepons;
+                            ae = Wepons - 1;
                         }
                         else if (ae < Armors)
                         {

@@ -221,8 +221,9 @@ namespace CczEditor.Controls.DataControls
                         break;
                     }
                     // Values 0..39 enable only the matching label, one-based. Any other value
-                    // enables none. Labels not named here keep the Enabled state from the last
-                    // item shown.
+                    // enables none. Every label is disabled first, so none keeps the Enabled state
+                    // from the last item shown.
+                    foreach (Control force in gbForce.Controls) force.Enabled = false;
                     switch (sData)
                     {
                         case 0: lblForce1.Enabled = true; break;
