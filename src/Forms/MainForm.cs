@@ -162,6 +162,12 @@ namespace CczEditor.Forms
 
             if (editor != null)
             {
+                // An editor whose designer left its own size at the default is as large as its
+                // panels.
+                foreach (Control child in editor.Controls)
+                {
+                    editor.Size = new System.Drawing.Size(Math.Max(editor.Width, child.Right), Math.Max(editor.Height, child.Bottom));
+                }
                 pnlEditor.Controls.Add(editor);
                 ClientSize = new System.Drawing.Size(Math.Max(ClientSize.Width, editor.Width), editor.Height + msMain.Height);
             }

@@ -95,10 +95,11 @@ namespace SampleGame
                 exe[offsets["Exe_Item_Force_Offset"] + i] = i < sharing.Count ? sharing[i] : (byte)0xFF;
             }
 
-            // Critical lines: the unit of each of the first 21, two bytes each.
+            // Critical lines: the unit of each of the first 21, in a 4-byte slot each (the editor
+            // reads word i * 2, two bytes a word).
             for (int i = 0; i < 21; i++)
             {
-                exe[offsets["Exe_Critical_Offset"] + i * 2] = (byte)(i % Units.Length);
+                exe[offsets["Exe_Critical_Offset"] + i * 4] = (byte)(i % Units.Length);
             }
 
             System.IO.File.WriteAllBytes(path, exe);

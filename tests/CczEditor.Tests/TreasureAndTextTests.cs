@@ -37,6 +37,7 @@ namespace CczEditor.Tests
         public void TreasureCodeEffectNameAndFormatAreSaved()
         {
             var treasure = Open<TreasureData>("보물 편집");
+            Assert.Equal(new System.Drawing.Size(690, 582), treasure.Size);
             var abilities = Find<ListBox>(treasure, "lbListAbilAs");
             var code = Find<ComboBox>(treasure, "cbAbilAs");
             var effect = Find<ComboBox>(treasure, "cbEffectName");

@@ -316,9 +316,9 @@ namespace CczEditor.Controls.DataControls {
                 txtCritical2.Text = txtCritical3.Text = "";
                 byte[] im = ImsgData.CriticalGet(index);
                 txtCritical1.Text = Utils.ByteToString(im, 0, 200);
-                // Each of the first rows owns a two-byte slot at index * 2 past the configured
-                // offset, so row 5 reads the pair starting 10 bytes in. The unit picker is only
-                // filled when the executable data is loaded.
+                // Each of the first rows owns the word index * 2 past the configured offset;
+                // Twobyteload steps two bytes a word, so row 5 reads the pair starting 20 bytes
+                // in. The unit picker is only filled when the executable data is loaded.
                 if (ExeDataLoaded) cbCriticalUnit.SelectedIndex = Program.ExeData.Twobyteload(index * 2, Program.CurrentConfig.Offsets["Exe_Critical_Offset"]);
             } else if (index >= Exe_Critical_Count) {
                 txtCritical2.Enabled = txtCritical3.Enabled = true ;
