@@ -115,7 +115,7 @@ namespace CczEditor.Controls.DataControls
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 106F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 106F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 107F));
-            this.tableLayoutPanel1.Controls.Add(this.pbFace19, 5, 7);
+            this.tableLayoutPanel1.Controls.Add(this.pbFace19, 4, 7);
             this.tableLayoutPanel1.Controls.Add(this.pbFace18, 3, 7);
             this.tableLayoutPanel1.Controls.Add(this.pbFace17, 2, 7);
             this.tableLayoutPanel1.Controls.Add(this.pbFace16, 1, 7);

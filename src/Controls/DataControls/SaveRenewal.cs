@@ -102,10 +102,9 @@ namespace CczEditor.Controls.DataControls {
                             // skipped without notice. The all-slots path still reports success
                             // afterwards.
                             if (Program.SaveData.CurrentStream != null) {
-                                // The bound is inclusive, so count + 1 entries are copied. With
-                                // the code path and an Exe_Code_Count of 9, count is (9 + 1) * 8 =
-                                // 80, so indices 0 to 80 are written, 81 bytes in total.
-                                for (int i = 0; i <= count; i++) {
+                                // With the code path and an Exe_Code_Count of 9, count is (9 + 1)
+                                // * 8 = 80, so indices 0 to 79 are written, 80 bytes in total.
+                                for (int i = 0; i < count; i++) {
                                     int value3 = Program.ExeData.Onebyteload(i, offset);
                                     // Records whose byte at 0x10002 equals 3 take the code at base
                                     // 0x7958C, and all other records take it at 0x76F66. The
@@ -119,7 +118,7 @@ namespace CczEditor.Controls.DataControls {
                         else {
                             Program.LoadSavebData(ccbFolder.Checked, fileName);
                             if (Program.SavebData.CurrentStream != null) {
-                                for (int i = 0; i <= count; i++) {
+                                for (int i = 0; i < count; i++) {
                                     int value3 = Program.ExeData.Onebyteload(i, offset);
                                     Program.SavebData.CodeSet(i, value3);
                                 }
@@ -136,7 +135,7 @@ namespace CczEditor.Controls.DataControls {
                     if (Program.CurrentConfig.SaveCombination) {
                         Program.LoadSaveData(ccbFolder.Checked, fileName);
                         if (Program.SaveData.CurrentStream != null) {
-                            for (int i = 0; i <= count; i++) {
+                            for (int i = 0; i < count; i++) {
                                 int value3 = Program.ExeData.Onebyteload(i, offset);
                                 int check = Program.SaveData.CodeGet(i, 0x10002)[0] == 0x3 ? 0x7958C : 0x76F66;
                                 Program.SaveData.CodeSet(i, check, value3);
@@ -151,7 +150,7 @@ namespace CczEditor.Controls.DataControls {
                     else {
                         Program.LoadSavebData(ccbFolder.Checked, fileName);
                         if (Program.SavebData.CurrentStream != null) {
-                            for (int i = 0; i <= count; i++) {
+                            for (int i = 0; i < count; i++) {
                                 int value3 = Program.ExeData.Onebyteload(i, offset);
                                 Program.SavebData.CodeSet(i, value3);
                             }
@@ -170,7 +169,7 @@ namespace CczEditor.Controls.DataControls {
                         string fileName = string.Format("sv{0:D2}b.e5s", value2);
                         Program.LoadSavebData(ccbFolder.Checked, fileName);
                         if (Program.SavebData.CurrentStream != null) {
-                            for (int i = 0; i <= count; i++) {
+                            for (int i = 0; i < count; i++) {
                                 int value3 = Program.ExeData.Onebyteload(i, offset);
                                 Program.SavebData.CodeSet(i, value3);
                             }
@@ -183,7 +182,7 @@ namespace CczEditor.Controls.DataControls {
                     string fileName = string.Format("sv{0:D2}b.e5s", value);
                     Program.LoadSavebData(ccbFolder.Checked, fileName);
                     if (Program.SavebData.CurrentStream != null) {
-                        for (int i = 0; i <= count; i++) {
+                        for (int i = 0; i < count; i++) {
                             int value3 = Program.ExeData.Onebyteload(i, offset);
                             Program.SavebData.CodeSet(i, value3);
                         }
