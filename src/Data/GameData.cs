@@ -18,7 +18,7 @@ namespace CczEditor.Data
 
     /// <summary>
     /// Data.e5: the unit, item, magic and troop-type tables, each at its configured offset
-    /// (Game_*_Offset). Records are read whole; no editor writes them.
+    /// (Game_*_Offset). Records are read whole; only a unit's record is written back (its face).
     /// </summary>
     public class GameData : FileData
     {
@@ -61,6 +61,11 @@ namespace CczEditor.Data
         /// its callers show "없음" instead of that name.
         /// </summary>
         public byte[] UnitGet(int index) => Record("Game_Unit_Offset", index, UnitLength);
+        public void UnitSet(int index, byte[] value)
+        {
+            CurrentStream.Seek(Offset("Game_Unit_Offset") + index * UnitLength, System.IO.SeekOrigin.Begin);
+            CurrentStream.Write(value, 0, UnitLength);
+        }
         public byte[] ItemGet(int index) => Record("Game_Item_Offset", index, ItemLength);
         public byte[] MagicGet(int index) => Record("Game_Magic_Offset", index, MagicLength);
         public byte[] ForceGet(int index) => Record("Game_Force_Offset", index, ForceLength);

@@ -38,6 +38,7 @@ namespace CczEditor.Forms
             AddMenu("물품 정보", () => ShowForm(new CczEditor.Controls.DataControls.ItemView(0)));
             AddMenu("책략 정보", () => ShowForm(new CczEditor.Controls.DataControls.MagicView(0)));
             AddMenu("부대 정보", () => ShowForm(new CczEditor.Controls.DataControls.ForceView(0)));
+            AddUnitMenus();
 
             _configs.ReadXml();
             tscbConfig.Items.AddRange(_configs.Keys.ToArray<object>());

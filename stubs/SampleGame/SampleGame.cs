@@ -93,6 +93,7 @@ namespace SampleGame
             }
 
             Terrain(exe, offsets, categories.Count);
+            UnitSprites(exe, offsets);
 
             for (int i = 0; i <= offsets["Exe_Code_Count"]; i++)
             {
