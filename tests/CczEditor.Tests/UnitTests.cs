@@ -1,0 +1,138 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CczEditor.Controls.DataControls;
+using CczEditor.Resources;
+using Xunit;
+
+namespace CczEditor.Tests
+{
+    public class UnitTests : SampleFolder
+    {
+        void Menu(string text)
+        {
+            var edit = (ToolStripMenuItem)Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(item => item.Text == "편집(&E)");
+            edit.DropDownItems.Cast<ToolStripItem>().First(item => item.Text == text).PerformClick();
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>
+        /// Selects a unit in the main window's unit list and clicks one of its actions.
+        /// </summary>
+        void UnitAction(int unit, string button)
+        {
+            Menu("인물(&U)");
+            Find<ListBox>(Main.CurrentEditor, "lbUnits").SelectedIndex = unit;
+            Find<Button>(Main.CurrentEditor, button).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs an action that opens a modal T: drives it once when it shows, then closes what is
+        /// left open (message boxes first, then the T).
+        /// </summary>
+        static void Drive<T>(Action<T> drive, Action action) where T : Form
+        {
+            bool driven = false;
+            using (var driver = new Timer { Interval = 50 })
+            using (var closer = new Timer { Interval = 80 })
+            {
+                driver.Tick += (sender, e) =>
+                {
+                    if (!driven && Application.OpenForms.OfType<T>().FirstOrDefault(form => form.Modal) is T dialog)
+                    {
+                        driven = true;
+                        drive(dialog);
+                    }
+                };
+                closer.Tick += (sender, e) =>
+                {
+                    Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && (driven || !(form is T)))?.Close();
+                };
+                driver.Start();
+                closer.Start();
+                action();
+            }
+        }
+
+        static void Click(Control control) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+
+        [Fact]
+        public void PortraitPickedIsStoredAsTheUnitsFace()
+        {
+            Drive<FaceView>(view => Click(Find<PictureBox>(view, "pbFace4")), () => UnitAction(2, "btnUnitFace"));
+            Assert.Equal(4, BitConverter.ToUInt16(Program.GameData.UnitGet(2), 0x0D));
+
+            // Cancelled: the face stays.
+            Drive<FaceView>(view => view.Close(), () => UnitAction(2, "btnUnitFace"));
+            Program.GameData.Close();
+            Assert.Equal(4, System.IO.File.ReadAllBytes(PathOf("Data.e5"))[2 * 0x30 + 0x0D]);
+        }
+
+        [Fact]
+        public void SpriteViewerShowsTheUnitsSprites()
+        {
+            UnitAction(1, "btnUnitImage");
+            var view = Main.OwnedForms.OfType<ImageView>().Single();
+
+            // Unit 1's map sprite pair is 1 (sprites 2 and 3); its battle sprite follows its troop type 0.
+            Assert.Equal(1, Find<ListBox>(view, "lbPmapObjList").SelectedIndex);
+            Assert.Equal(0, Find<ListBox>(view, "lbSmapObjList").SelectedIndex);
+            var sprite = (Bitmap)new PmapobjResources(PathOf("Pmapobj.e5")).GetImage(2);
+            Assert.Equal(sprite.GetPixel(24, 32), ((Bitmap)Find<PictureBox>(view, "pbPmapObj1").Image).GetPixel(24, 32));
+
+            Find<RadioButton>(view, "rbtnSmapObj").Checked = true;
+            for (int i = 0; i < 10 && Find<PictureBox>(view, "pbOneAtk1").Image == null; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.NotNull(Find<PictureBox>(view, "pbOneAtk1").Image);
+            view.Close();
+        }
+
+        [Fact]
+        public void SaveSyncCopiesTheUnitsFaceIntoTheSaves()
+        {
+            var unit = Program.GameData.UnitGet(3);
+            unit[0x0D] = 7;
+            Program.GameData.UnitSet(3, unit);
+
+            Drive<SaveRenewal>(renewal => Find<Button>(renewal, "btnSave").PerformClick(), () => UnitAction(3, "btnUnitSave"));
+
+            foreach (var slot in new[] { "sv01b.e5s", "sv02b.e5s" })
+            {
+                var save = System.IO.File.ReadAllBytes(PathOf(Path.Combine("Save", slot)));
+                Assert.Equal(7, save[0xE000 + 3 * 2]);
+                Assert.Equal(5, save[0xE000 + 4 * 2]);
+            }
+            Assert.False(System.IO.File.Exists(PathOf(Path.Combine("Save", "sv03b.e5s"))));
+        }
+
+        [Fact]
+        public void CodeSyncCopiesTheCodeTableIntoTheSaves()
+        {
+            int table = Program.CurrentConfig.Offsets["Exe_Code_Offset"];
+            int length = (Program.CurrentConfig.Offsets["Exe_Code_Count"] + 1) * 8;
+            Program.ExeData.Onebytesave(length - 1, table, 0x5A);
+            Program.ExeData.Onebytesave(length, table, 0x77);
+
+            Drive<SaveRenewal>(renewal =>
+            {
+                Find<TextBox>(renewal, "savenumber").Text = "0";
+                Find<Button>(renewal, "btnSave").PerformClick();
+            }, () => Menu("저장갱신 - 코드"));
+
+            foreach (var slot in new[] { "sv01b.e5s", "sv02b.e5s" })
+            {
+                var save = System.IO.File.ReadAllBytes(PathOf(Path.Combine("Save", slot)));
+                Assert.Equal(0, save[31152]);
+                Assert.Equal(0x5A, save[31152 + length - 1]);
+                Assert.Equal(0, save[31152 + length]);
+            }
+        }
+    }
+}
