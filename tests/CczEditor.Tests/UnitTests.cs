@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using CczEditor.Config.ConfigOperation;
 using CczEditor.Controls.DataControls;
 using CczEditor.Resources;
 using Xunit;
@@ -27,7 +28,7 @@ namespace CczEditor.Tests
         {
             Menu("인물(&U)");
             Find<ListBox>(Main.CurrentEditor, "lbUnits").SelectedIndex = unit;
-            Find<Button>(Main.CurrentEditor, button).PerformClick();
+            Click(Find<Button>(Main.CurrentEditor, button));
         }
 
         /// <summary>
@@ -63,11 +64,12 @@ namespace CczEditor.Tests
         [Fact]
         public void PortraitPickedIsStoredAsTheUnitsFace()
         {
-            Drive<FaceView>(view => Click(Find<PictureBox>(view, "pbFace4")), () => UnitAction(2, "btnUnitFace"));
-            Assert.Equal(4, BitConverter.ToUInt16(Program.GameData.UnitGet(2), 0x0D));
-
-            // Cancelled: the face stays.
+            // Cancelled, with a number left in SystemConfig by another window: the face stays.
+            SystemConfig.ForceCategoriesRestraintOffset = 5;
             Drive<FaceView>(view => view.Close(), () => UnitAction(2, "btnUnitFace"));
+            Assert.Equal(3, BitConverter.ToUInt16(Program.GameData.UnitGet(2), 0x0D));
+
+            Drive<FaceView>(view => Click(Find<PictureBox>(view, "pbFace4")), () => UnitAction(2, "btnUnitFace"));
             Program.GameData.Close();
             Assert.Equal(4, System.IO.File.ReadAllBytes(PathOf("Data.e5"))[2 * 0x30 + 0x0D]);
         }
