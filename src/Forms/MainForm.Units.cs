@@ -13,9 +13,9 @@ namespace CczEditor.Forms
     internal partial class MainForm
     {
         /// <summary>
-        /// Troop type of a unit record, the byte after its face number.
+        /// Troop type of a unit record, as the special sprite editor (ImageChange) reads it.
         /// </summary>
-        const int UnitForce = 0x0F;
+        const int UnitForce = 0x11;
 
         void AddUnitMenus()
         {

@@ -14,7 +14,7 @@ namespace SampleGame
         {
             for (int i = 0; i < offsets["Game_Unit_Count"]; i++)
             {
-                Short(exe, offsets["Exe_Unit_Pmapobj"] + i * 2, i % 3);
+                Short(exe, offsets["Exe_Unit_Pmapobj"] + i * 2, (i + 1) % 3);
             }
         }
     }

@@ -80,19 +80,20 @@ namespace CczEditor.Tests
             UnitAction(1, "btnUnitImage");
             var view = Main.OwnedForms.OfType<ImageView>().Single();
 
-            // Unit 1's map sprite pair is 1 (sprites 2 and 3); its battle sprite follows its troop type 0.
-            Assert.Equal(1, Find<ListBox>(view, "lbPmapObjList").SelectedIndex);
-            Assert.Equal(0, Find<ListBox>(view, "lbSmapObjList").SelectedIndex);
-            var sprite = (Bitmap)new PmapobjResources(PathOf("Pmapobj.e5")).GetImage(2);
+            // Unit 1: map sprite pair 2 (sprites 4 and 5); battle sprite 0, its troop type's (4),
+            // whose three-grade block 1 starts at sprite 9 (shown from 1).
+            Assert.Equal(2, Find<ListBox>(view, "lbPmapObjList").SelectedIndex);
+            var sprite = (Bitmap)new PmapobjResources(PathOf("Pmapobj.e5")).GetImage(4);
             Assert.Equal(sprite.GetPixel(24, 32), ((Bitmap)Find<PictureBox>(view, "pbPmapObj1").Image).GetPixel(24, 32));
 
             Find<RadioButton>(view, "rbtnSmapObj").Checked = true;
-            for (int i = 0; i < 10 && Find<PictureBox>(view, "pbOneAtk1").Image == null; i++)
+            for (int i = 0; i < 20 && Find<Label>(view, "lbOneNum").Text != "10"; i++)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(50);
             }
-            Assert.NotNull(Find<PictureBox>(view, "pbOneAtk1").Image);
+            Assert.Equal(0, Find<ListBox>(view, "lbSmapObjList").SelectedIndex);
+            Assert.Equal("10", Find<Label>(view, "lbOneNum").Text);
             view.Close();
         }
 
