@@ -83,7 +83,7 @@ namespace SampleGame
                 int force = offsets["Game_Force_Offset"] + i * ForceLength;
                 data[force] = (byte)(4 + i % 3);
                 data[force + 1] = (byte)(i % 4 == 3 ? 0xFF : i % 4);
-                for (int g = 2; g <= 6; g++) data[force + g] = (byte)((i + g) % 5);
+                for (int g = 2; g <= 6; g++) data[force + g] = (byte)((i + g) % 4);
                 data[force + 9 + i % 10 * 2] = 1;
                 data[force + 9 + items["ArmorMin"] + i % 8] = 1;
             }
