@@ -290,6 +290,86 @@ namespace CczEditor.Controls.DataControls
                 Program.ExeData.Onebytesave(0, 132669, (byte)ncNormalMgcExpA2.Value);
             }
         }
+        /// <summary>
+        /// Loads what btnUnitLevelExpSave_Click writes, from the same offsets. A control shows its
+        /// first copy when that is in range, otherwise its designer value, and is enabled only
+        /// when every copy holds the same value, so that a save never mends half of them.
+        /// </summary>
+        private void UnitExperience_Edit(object sender, EventArgs e)
+        {
+            int B(int offset) => Program.ExeData.Onebyteload(0, offset);
+            int S(int offset) => (sbyte)B(offset);
+            int W(int offset) => Program.ExeData.Twobyteload(0, offset);
+            // The reverse of the multiplier codes the save writes; the second site holds the code
+            // plus 0x10.
+            int Code(int b) => (b == 0xC5 ? 8 : (b == 0x85 ? 4 : (b == 0x45 ? 2 : (b == 0x05 ? 1 : (b == 0x25 ? 0 : 0xFF)))));
+            int Code2(int b) => Code(b == 0x25 ? b : b - 0x10);
+            int Pow(int b) => (b <= 8 ? 1 << b : 0xFFFF);
+            decimal Pick(NumericUpDown nc, decimal value, int first) => (first >= nc.Minimum && first <= nc.Maximum) ? first : value;
+            void Load(NumericUpDown nc, decimal value, bool pattern, params int[] copies)
+            {
+                nc.Value = Pick(nc, value, copies[0]);
+                nc.Enabled = pattern && nc.Value == copies[0] && Array.TrueForAll(copies, c => c == copies[0]);
+            }
+
+            // The extended level code pushes a full byte (0x68) where the other pushes a signed
+            // one (0x6A); SpcExp_Edit reads the same two sites.
+            Lv_Extension = (B(72756) == 0x68 && B(73810) == 0x68);
+            ncUnitMaxLevel.Maximum = (Lv_Extension ? 0xFF : 0x7F);
+            // 72757 and 73811 are left out: they are also the AI level caps that SpcExp_Edit
+            // edits on their own.
+            if (Six_One)
+                Load(ncUnitMaxLevel, 99, true, B(26865), B(31955), B(71368), B(71630), B(113038));
+            else if (Lv_Extension)
+                Load(ncUnitMaxLevel, 99, true, B(26865), B(32115), B(32163), B(46886), B(113037));
+            else
+                Load(ncUnitMaxLevel, 99, true, B(26865), B(32115), B(32163), B(46882), B(46886), B(46911), B(71885), B(71909), B(72753), B(72791), B(73807), B(73846), B(113038));
+
+            if (Six_One)
+                Load(ncUnitMaxExp, 200, true, B(31958), B(324698), B(375459), B(327475), B(327496), B(327711), B(493912));
+            else
+                Load(ncUnitMaxExp, 200, true, B(32123), B(32130), B(324912), B(324932), B(327722), B(376154), B(327475), B(327496), B(327711), B(493912));
+
+            if (Six_One)
+                Load(nc2ndLevel, 20, true, B(32359), B(47037), B(116707), B(269571), B(269625), B(426168), B(47022) / 2, B(269601) / 2);
+            else
+                Load(nc2ndLevel, 20, true, B(32342), B(32347), B(32367), B(32435), B(32440), B(47037), B(32281) / 2, B(29440) / 3, B(29713) / 3, B(80222) / 3, B(90117) / 3, B(116707), B(269571), B(269625), B(426168), B(47022) / 2, B(269601) / 2);
+
+            // Zero is written as a different instruction pair (0x33 0xC0) than 0xB0 and the value.
+            int min = S(11311);
+            Load(ncAtkRetreatExpLevelMin, 0, B(11307) == 0x2A && B(11314) == (min == 0 ? 0x33 : 0xB0) && B(11315) == (min == 0 ? 0xC0 : B(11311)), min);
+            Load(ncAtkRetreatExpA, 2, true, B(11317));
+            Load(ncAtkRetreatExpB, 64, true, B(11323));
+            Load(ncAtkExpLevelMin, -1, true, S(11336), S(11340));
+            Load(ncAtkExpLevelMax, 5, true, S(11342), S(11346));
+            Load(ncAtkExpA, 2, true, (B(11349) == 0x20 ? 1 : (B(11349) == 0x00 ? 2 : (B(11349) == 0x40 ? 3 : 0xFF))));
+            Load(ncAtkExpB, 6, true, B(11350));
+
+            // A multiplier's cached factor is set before its control, so that
+            // ncMgcExpB_ValueChanged takes the loaded value as it is.
+            Load(ncMgcRetreatExpMax, 200, true, W(132110), W(132119));
+            Load(ncMgcRetreatExpA1, 32, true, W(132104), W(132134));
+            factor1 = (int)Pick(ncMgcRetreatExpB1, 8, Code(B(132103)));
+            Load(ncMgcRetreatExpB1, 8, true, Code(B(132103)), Code2(B(132133)));
+            Load(ncMgcRetreatExpMin, 10, true, B(132171), B(132177));
+            Load(ncMgcRetreatExpA2, 20, true, B(132160), B(132194));
+            factor4 = (int)Pick(ncMgcRetreatExpB2, 4, Pow(B(132157)));
+            Load(ncMgcRetreatExpB2, 4, true, Pow(B(132157)), Pow(B(132191)));
+
+            Load(ncMgcAtkExpMax, 100, true, B(132285), B(132291));
+            Load(ncMgcAtkExpA1, 16, true, W(132279), W(132306));
+            factor2 = (int)Pick(ncMgcAtkExpB1, 4, Code(B(132278)));
+            Load(ncMgcAtkExpB1, 4, true, Code(B(132278)), Code2(B(132305)));
+            Load(ncMgcAtkExpMin, 5, true, B(132342), B(132348));
+            Load(ncMgcAtkExpA2, 10, true, B(132331), B(132364));
+
+            Load(ncNormalMgcExpMax, 100, true, B(132407), B(132413), B(132590), B(132596));
+            Load(ncNormalMgcExpA1, 16, true, W(132401), W(132428), W(132584), W(132611));
+            factor3 = (int)Pick(ncNormalMgcExpB1, 4, Code(B(132400)));
+            Load(ncNormalMgcExpB1, 4, true, Code(B(132400)), Code2(B(132427)), Code(B(132583)), Code2(B(132610)));
+            Load(ncNormalMgcExpMin, 5, true, B(132464), B(132470), B(132647), B(132653));
+            Load(ncNormalMgcExpA2, 10, true, B(132453), B(132486), B(132636), B(132669));
+        }
         private void btnUnitExpRestore_Click(object sender, EventArgs e)
         {
             UnitExperience_Edit(sender, new EventArgs());
@@ -412,7 +492,7 @@ namespace CczEditor.Controls.DataControls
                 ncAIMaxLv1.Value = (Program.ExeData.Onebyteload(0, 29618) + minLevel <= ncAIMaxLv1.Maximum ? Program.ExeData.Onebyteload(0, 29618) + minLevel : 99);
                 ncAIMaxLv1.Enabled = (Program.ExeData.Onebyteload(0, 29618) <= ncAIMaxLv1.Maximum && Program.ExeData.Onebyteload(0, 29620) == Program.ExeData.Onebyteload(0, 29618) && Program.ExeData.Onebyteload(0, 29617) == 0x6A && Program.ExeData.Onebyteload(0, 29619) == 0x6A);
                 ncAIMaxLv2.Value = (Program.ExeData.Onebyteload(0, 29639) + minLevel <= ncAIMaxLv2.Maximum ? Program.ExeData.Onebyteload(0, 29639) + minLevel : 99);
-                ncAIMaxLv2.Enabled = (Program.ExeData.Onebyteload(0, 29639) <= ncAIMaxLv2.Maximum && Program.ExeData.Onebyteload(0, 29639) == Program.ExeData.Onebyteload(0, 29639) && Program.ExeData.Onebyteload(0, 29638) == 0x6A && Program.ExeData.Onebyteload(0, 29640) == 0x6A);
+                ncAIMaxLv2.Enabled = (Program.ExeData.Onebyteload(0, 29639) <= ncAIMaxLv2.Maximum && Program.ExeData.Onebyteload(0, 29641) == Program.ExeData.Onebyteload(0, 29639) && Program.ExeData.Onebyteload(0, 29638) == 0x6A && Program.ExeData.Onebyteload(0, 29640) == 0x6A);
             }
             else
             {

@@ -126,9 +126,9 @@ namespace CczEditor.Controls.DataControls
             if (this.ncMatchExpB1.Enabled)
             {
                 decimal num3 = this.ncMatchExpB1.Value;
-                // Multipliers 8, 4, 2 and 1 become 197, 133, 69 and 5, so each doubling adds 64.
-                // Any other value becomes 255.
-                num3 = ((num3 == 8M) ? 197M : ((num3 == 4M) ? 133M : ((num3 == 2M) ? 69M : ((num3 == 1) ? 5M : ((num3 == 1) ? 37M : 255M)))));
+                // Multipliers 8, 4, 2 and 1 become 197, 133, 69 and 5, so each doubling adds 64,
+                // and 0 becomes 37 (0x25), as SpcExp_Edit reads it. Any other value becomes 255.
+                num3 = ((num3 == 8M) ? 197M : ((num3 == 4M) ? 133M : ((num3 == 2M) ? 69M : ((num3 == 1) ? 5M : ((num3 == 0) ? 37M : 255M)))));
                 // 255 marks a multiplier with no mapping, so nothing is written. For example, 3
                 // leaves the byte at 295654 as it was.
                 if (num3 != 255M)

@@ -49,6 +49,9 @@ namespace CczEditor.Controls.DataControls
 
             if (SpecialEditor.SelectedIndex == 0) // 필살기
             {
+                // Each visit fills the lists anew.
+                cbUnit1.Items.Clear(); cbUnit2.Items.Clear(); cbUnit3.Items.Clear(); cbUnit4.Items.Clear(); cbUnit5.Items.Clear();
+                lbList1.Items.Clear(); cbForceSkill.Items.Clear(); cbEffarea.Items.Clear();
                 cbUnit1.Items.AddRange(_unitList);
                 cbUnit2.Items.AddRange(_unitList);
                 cbUnit3.Items.AddRange(_unitList);
@@ -112,6 +115,7 @@ namespace CczEditor.Controls.DataControls
             }
             if (SpecialEditor.SelectedIndex == 3) // CHDK - 특수
             {
+                cbDollUnitStart.Items.Clear(); cbDollUnitEnd.Items.Clear(); cbDollForce1.Items.Clear(); cbDollForce2.Items.Clear();
                 cbDollUnitStart.Items.AddRange(_unitList);
                 cbDollUnitEnd.Items.AddRange(_unitList);
                 cbDollUnitStart.Items.Add("400,없음");
@@ -592,6 +596,80 @@ namespace CczEditor.Controls.DataControls
             // The number and the list drive each other. Setting an equal value or index raises no
             // further event, which stops the loop.
             lbList2.SelectedIndex = (int)ncForceSkill.Value;
+        }
+
+
+        ////////////////////////////////////////////////////////
+        // 신무장
+        /// <summary>
+        /// Loads the new-unit settings from the EXE. Exe_NewUnit holds the number of troop
+        /// categories the new-unit screen offers, then the standard, bonus, highest and lowest
+        /// ability values, each stored divided by factor. Exe_NewUnit_Force holds the offered
+        /// categories, one byte each (8 slots, 40 on Pro), with 0xFF after the last one.
+        /// Exe_NewUnit_Force_Enable holds one byte per troop type, nonzero when a new unit may
+        /// take it.
+        /// </summary>
+        private void NewUnit_Edit(object sender, EventArgs e)
+        {
+            clbNewSelectForce.Items.Clear();
+            clbNewSelectForce.Items.AddRange(Program.CurrentConfig.ForceCategoryNames.ToArray());
+            clbNewUnitForce.Items.Clear();
+            clbNewUnitForce.Items.AddRange(Program.CurrentConfig.ForceNames.ToArray());
+
+            // The count is set first, so that ItemCheck lets that many categories be checked.
+            int count = Program.ExeData.Dataload(0, "Exe_NewUnit");
+            ncSelectForce.Value = (count >= ncSelectForce.Minimum && count <= ncSelectForce.Maximum) ? count : ncSelectForce.Minimum;
+            for (int i = 0; i < ncSelectForce.Maximum; i++)
+            {
+                int force = Program.ExeData.Dataload(i, "Exe_NewUnit_Force");
+                if (force < clbNewSelectForce.Items.Count) clbNewSelectForce.SetItemChecked(force, true);
+            }
+            ncSelectForce_ValueChanged(sender, e);
+
+            ncStandardAbil.Value = Program.ExeData.Dataload(1, "Exe_NewUnit") * factor;
+            ncBonusAbil.Value = Program.ExeData.Dataload(2, "Exe_NewUnit") * factor;
+            ncHighAbil.Value = Program.ExeData.Dataload(3, "Exe_NewUnit") * factor;
+            ncLowAbil.Value = Program.ExeData.Dataload(4, "Exe_NewUnit") * factor;
+
+            for (int i = 0; i < clbNewUnitForce.Items.Count; i++)
+                clbNewUnitForce.SetItemChecked(i, Program.ExeData.Dataload(i, "Exe_NewUnit_Force_Enable") != 0);
+        }
+
+        private void btnNewUnitSave_Click(object sender, EventArgs e)
+        {
+            if (!ExeDataLoaded) return;
+            Program.ExeData.Datasave(0, "Exe_NewUnit", (byte)ncSelectForce.Value);
+            Program.ExeData.Datasave(1, "Exe_NewUnit", (byte)(ncStandardAbil.Value / factor));
+            Program.ExeData.Datasave(2, "Exe_NewUnit", (byte)(ncBonusAbil.Value / factor));
+            Program.ExeData.Datasave(3, "Exe_NewUnit", (byte)(ncHighAbil.Value / factor));
+            Program.ExeData.Datasave(4, "Exe_NewUnit", (byte)(ncLowAbil.Value / factor));
+            // The checked categories fill the slots in list order.
+            for (int i = 0; i < ncSelectForce.Maximum; i++)
+                Program.ExeData.Datasave(i, "Exe_NewUnit_Force", (byte)(i < clbNewSelectForce.CheckedIndices.Count ? clbNewSelectForce.CheckedIndices[i] : 0xFF));
+            // Pro versions have no such table: the list is disabled there and left alone.
+            if (clbNewUnitForce.Enabled)
+                for (int i = 0; i < clbNewUnitForce.Items.Count; i++)
+                    Program.ExeData.Datasave(i, "Exe_NewUnit_Force_Enable", (byte)(clbNewUnitForce.GetItemChecked(i) ? 1 : 0));
+        }
+
+        private void ncSelectForce_ValueChanged(object sender, EventArgs e)
+        {
+            // Lowering the count unchecks the last categories past it.
+            for (int i = clbNewSelectForce.CheckedIndices.Count - 1; i >= ncSelectForce.Value; i--)
+                clbNewSelectForce.SetItemChecked(clbNewSelectForce.CheckedIndices[i], false);
+            lbNewSelectForce.Text = string.Format("신무장 병종 설정 ( {0} / {1} )", clbNewSelectForce.CheckedIndices.Count, ncSelectForce.Value);
+        }
+
+        private void clbNewSelectForce_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            // ItemCheck comes before the change: no more categories are checked than the count.
+            int count = clbNewSelectForce.CheckedIndices.Count + (e.NewValue == CheckState.Checked ? 1 : 0) - (e.CurrentValue == CheckState.Checked ? 1 : 0);
+            if (count > ncSelectForce.Value)
+            {
+                e.NewValue = e.CurrentValue;
+                count = clbNewSelectForce.CheckedIndices.Count;
+            }
+            lbNewSelectForce.Text = string.Format("신무장 병종 설정 ( {0} / {1} )", count, ncSelectForce.Value);
         }
     }
 }
