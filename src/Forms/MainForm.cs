@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CczEditor.Config;
+using CczEditor.Controls.DataControls;
 using CczEditor.Data;
 
 namespace CczEditor.Forms
@@ -39,6 +40,7 @@ namespace CczEditor.Forms
             AddMenu("책략 정보", () => ShowForm(new CczEditor.Controls.DataControls.MagicView(0)));
             AddMenu("부대 정보", () => ShowForm(new CczEditor.Controls.DataControls.ForceView(0)));
             AddUnitMenus();
+            AddMenu("특수 설정", () => ShowEditor(new SpecialData()));
 
             _configs.ReadXml();
             tscbConfig.Items.AddRange(_configs.Keys.ToArray<object>());

@@ -119,6 +119,7 @@ namespace SampleGame
             }
 
             Special2(exe);
+            Special(exe, offsets);
             return exe;
         }
 

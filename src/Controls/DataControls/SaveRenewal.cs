@@ -45,7 +45,8 @@ namespace CczEditor.Controls.DataControls {
             }
             else if (main == "필살기") {
                 // A fixed byte length is used for the special-skill table, and no configured count
-                // is read for it.
+                // is read for it. It goes to the saves' skill table, which ends where the code
+                // table starts (SavebData.SkillSet at 30720, CodeSet at 31152).
                 count = 432;
                 offset = Program.CurrentConfig.Offsets["Exe_Skill_Offset"];
                 this.Save(count, offset);
@@ -111,7 +112,7 @@ namespace CczEditor.Controls.DataControls {
                                     // choice is made per element, so one save file can mix both
                                     // bases.
                                     int check = Program.SaveData.CodeGet(i, 0x10002)[0] == 0x3 ? 0x7958C : 0x76F66;
-                                    Program.SaveData.CodeSet(i, check, value3);
+                                    Program.SaveData.CodeSet(i, main == "필살기" ? check - 432 : check, value3);
                                 }
                             }
                         }
@@ -120,7 +121,8 @@ namespace CczEditor.Controls.DataControls {
                             if (Program.SavebData.CurrentStream != null) {
                                 for (int i = 0; i < count; i++) {
                                     int value3 = Program.ExeData.Onebyteload(i, offset);
-                                    Program.SavebData.CodeSet(i, value3);
+                                    if (main == "필살기") Program.SavebData.SkillSet(i, value3);
+                                    else Program.SavebData.CodeSet(i, value3);
                                 }
                             }
                         }
@@ -138,7 +140,7 @@ namespace CczEditor.Controls.DataControls {
                             for (int i = 0; i < count; i++) {
                                 int value3 = Program.ExeData.Onebyteload(i, offset);
                                 int check = Program.SaveData.CodeGet(i, 0x10002)[0] == 0x3 ? 0x7958C : 0x76F66;
-                                Program.SaveData.CodeSet(i, check, value3);
+                                Program.SaveData.CodeSet(i, main == "필살기" ? check - 432 : check, value3);
                             }
                             // Only a single slot that loaded reports success and closes the
                             // dialog. If the slot is missing, the dialog stays open with no
@@ -152,7 +154,8 @@ namespace CczEditor.Controls.DataControls {
                         if (Program.SavebData.CurrentStream != null) {
                             for (int i = 0; i < count; i++) {
                                 int value3 = Program.ExeData.Onebyteload(i, offset);
-                                Program.SavebData.CodeSet(i, value3);
+                                if (main == "필살기") Program.SavebData.SkillSet(i, value3);
+                                else Program.SavebData.CodeSet(i, value3);
                             }
                             MessageBox.Show(string.Format("저장파일 {0}에 갱신 성공.", fileName), "알림", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.DialogResult = DialogResult.Cancel;
@@ -171,7 +174,8 @@ namespace CczEditor.Controls.DataControls {
                         if (Program.SavebData.CurrentStream != null) {
                             for (int i = 0; i < count; i++) {
                                 int value3 = Program.ExeData.Onebyteload(i, offset);
-                                Program.SavebData.CodeSet(i, value3);
+                                if (main == "필살기") Program.SavebData.SkillSet(i, value3);
+                                else Program.SavebData.CodeSet(i, value3);
                             }
                         }
                     }
@@ -184,7 +188,8 @@ namespace CczEditor.Controls.DataControls {
                     if (Program.SavebData.CurrentStream != null) {
                         for (int i = 0; i < count; i++) {
                             int value3 = Program.ExeData.Onebyteload(i, offset);
-                            Program.SavebData.CodeSet(i, value3);
+                            if (main == "필살기") Program.SavebData.SkillSet(i, value3);
+                            else Program.SavebData.CodeSet(i, value3);
                         }
                         MessageBox.Show(string.Format("저장파일 {0}에 갱신 성공.", fileName), "알림", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         this.DialogResult = DialogResult.Cancel;

@@ -394,6 +394,9 @@ namespace CczEditor.Controls.DataControls
         /// </summary>
         private void Namechangeload()
         {
+            // While lbList1 sets the combos one by one, or after the lists are refilled, a combo
+            // has no selection yet: no unit to read, and -1 is below the number controls' range.
+            if (cbUnit1.SelectedIndex < 0 || cbUnit2.SelectedIndex < 0 || cbUnit3.SelectedIndex < 0 || cbUnit4.SelectedIndex < 0 || cbUnit5.SelectedIndex < 0) return;
             if (rbtnName1.Checked)
             {
                 txtUnit1.Text = Utils.ByteToString(GameData.UnitGet(cbUnit1.SelectedIndex), 0, 12);
@@ -664,7 +667,7 @@ namespace CczEditor.Controls.DataControls
         {
             // ItemCheck comes before the change: no more categories are checked than the count.
             int count = clbNewSelectForce.CheckedIndices.Count + (e.NewValue == CheckState.Checked ? 1 : 0) - (e.CurrentValue == CheckState.Checked ? 1 : 0);
-            if (count > ncSelectForce.Value)
+            if (e.NewValue == CheckState.Checked && count > ncSelectForce.Value)
             {
                 e.NewValue = e.CurrentValue;
                 count = clbNewSelectForce.CheckedIndices.Count;
