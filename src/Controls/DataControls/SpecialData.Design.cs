@@ -18,6 +18,7 @@ namespace CczEditor.Controls.DataControls
             this.tlpSpcUnitExp.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 25F));
             this.tlpSpcUnitExp.Size = new System.Drawing.Size(665, 204);
             this.tlpSpcUnitExp.TabIndex = 2;
+            this.tlpSpcUnitExp.Visible = false;
             // 
             // lblAtkEnemyExp
             // 
