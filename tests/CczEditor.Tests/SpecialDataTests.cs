@@ -166,5 +166,46 @@ namespace CczEditor.Tests
             Assert.True(C<NumericUpDown>("ncAIMaxLv1").Enabled);
             Assert.Equal(0, C<NumericUpDown>("ncMatchExpB1").Value);
         }
+
+        [Fact]
+        public void SpecialMoveSaveSyncCopiesTheSkillTableIntoTheSave()
+        {
+            Open();
+            // The sync dialog is answered for save slot 1 (sv01b.e5s in the Save folder); its
+            // message box is closed.
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form is SaveRenewal sync && sync.Tag == null)
+                        {
+                            sync.Tag = sync;
+                            ((TextBox)typeof(SaveRenewal).GetField("savenumber", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sync)).Text = "1";
+                            var save = (Button)typeof(SaveRenewal).GetField("btnSave", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sync);
+                            sync.BeginInvoke((MethodInvoker)save.PerformClick);
+                            break;
+                        }
+                        if (form.Modal && !(form is SaveRenewal))
+                        {
+                            form.Close();
+                            break;
+                        }
+                    }
+                };
+                timer.Start();
+                C<Button>("btnReSv1").PerformClick();
+            }
+
+            int skill = Program.CurrentConfig.Offsets["Exe_Skill_Offset"];
+            Assert.EndsWith("sv01b.e5s", Program.SavebData.CurrentFile.FullName);
+            for (int i = 0; i < 8 * 16; i++)
+            {
+                Assert.Equal(B(skill + i), Program.SavebData.SkillGet(i)[0]);
+            }
+            // The code table after it keeps its own bytes.
+            Assert.Equal(1, Program.SavebData.CodeGet(0)[0]);
+        }
     }
 }
