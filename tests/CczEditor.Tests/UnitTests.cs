@@ -113,6 +113,20 @@ namespace CczEditor.Tests
                 Assert.Equal(5, save[0xE000 + 4 * 2]);
             }
             Assert.False(System.IO.File.Exists(PathOf(Path.Combine("Save", "sv03b.e5s"))));
+
+            // Sprites: the battle sprite table at the save's start, the map sprites after it, as
+            // far apart as in the EXE.
+            Program.ExeData.Twobytesave(3, Program.CurrentConfig.Offsets["Exe_Unit_Spc"], 9);
+            Drive<SaveRenewal>(renewal =>
+            {
+                Find<RadioButton>(renewal, "rbtnObj").Checked = true;
+                Find<Button>(renewal, "btnSave").PerformClick();
+            }, () => UnitAction(3, "btnUnitSave"));
+
+            int contrast = Program.CurrentConfig.Offsets["Exe_Unit_Pmapobj"] - Program.CurrentConfig.Offsets["Exe_Unit_Spc"];
+            var sprites = System.IO.File.ReadAllBytes(PathOf(Path.Combine("Save", "sv01b.e5s")));
+            Assert.Equal(9, sprites[3 * 2]);
+            Assert.Equal(1, sprites[contrast + 3 * 2]);
         }
 
         [Fact]
