@@ -986,7 +986,6 @@ namespace CczEditor.Controls.DataControls
             // 
             this.Controls.Add(this.SpecialEditor);
             this.Name = "SpecialData";
-            this.Size = new System.Drawing.Size(690, 582);
             this.Load += new System.EventHandler(this.SpecialData_Load);
             this.SpecialEditor.ResumeLayout(false);
             this.tpSkill.ResumeLayout(false);

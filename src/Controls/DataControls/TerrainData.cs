@@ -15,8 +15,6 @@ namespace CczEditor.Controls.DataControls
         public TerrainData()
         {
             InitializeComponent();
-            // The designer sets no size of its own; the special panel covers the whole control.
-            Size = gbSpcTerrain.Size;
         }
 
         /// <summary>
