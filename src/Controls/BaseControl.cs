@@ -17,25 +17,10 @@ namespace CczEditor.Controls
         /// Each loader returns early once its field is set; with no folder to look in the field
         /// stays null.
         /// </summary>
-        protected void GetResourcesImageAtk()
-        {
-            string path = UnitAtk == null ? BaseDataControl.ResourceFile(Program.GameData, Program.ImsgData, "Unit_atk.e5") : null;
-            if (path != null)
-                UnitAtk = new UnitAtkResources(path);
-        }
+        protected void GetResourcesImageAtk() { UnitAtk = BaseDataControl.Resource(UnitAtk, Program.GameData, Program.ImsgData, "Unit_atk.e5", path => new UnitAtkResources(path)); }
 
-        protected void GetResourcesImageMov()
-        {
-            string path = UnitMov == null ? BaseDataControl.ResourceFile(Program.GameData, Program.ImsgData, "Unit_mov.e5") : null;
-            if (path != null)
-                UnitMov = new UnitMovResources(path);
-        }
+        protected void GetResourcesImageMov() { UnitMov = BaseDataControl.Resource(UnitMov, Program.GameData, Program.ImsgData, "Unit_mov.e5", path => new UnitMovResources(path)); }
 
-        protected void GetResourcesImageSpc()
-        {
-            string path = UnitSpc == null ? BaseDataControl.ResourceFile(Program.GameData, Program.ImsgData, "Unit_spc.e5") : null;
-            if (path != null)
-                UnitSpc = new UnitSpcResources(path);
-        }
+        protected void GetResourcesImageSpc() { UnitSpc = BaseDataControl.Resource(UnitSpc, Program.GameData, Program.ImsgData, "Unit_spc.e5", path => new UnitSpcResources(path)); }
     }
 }

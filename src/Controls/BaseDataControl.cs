@@ -72,7 +72,7 @@ namespace CczEditor.Controls
         /// folder, else the configured data folder (when it exists); null when none applies. As in
         /// BaseForm, the first folder found wins even when the file is not there.
         /// </summary>
-        internal static string ResourceFile(GameData gameData, ImsgData imsgData, string fileName)
+        private static string ResourceFile(GameData gameData, ImsgData imsgData, string fileName)
         {
             if (gameData != null && gameData.CurrentFile != null && !String.IsNullOrEmpty(gameData.CurrentFile.DirectoryName))
                 return System.IO.Path.Combine(gameData.CurrentFile.DirectoryName, fileName);
@@ -87,11 +87,13 @@ namespace CczEditor.Controls
         /// Each loader returns early once its field is set, so the folder is chosen once; a field
         /// stays null when no folder applies.
         /// </summary>
-        private T Resource<T>(T current, string fileName, Func<string, T> create) where T : class
+        internal static T Resource<T>(T current, GameData gameData, ImsgData imsgData, string fileName, Func<string, T> create) where T : class
         {
-            string path = current == null ? ResourceFile(GameData, ImsgData, fileName) : null;
+            string path = current == null ? ResourceFile(gameData, imsgData, fileName) : null;
             return path == null ? current : create(path);
         }
+
+        private T Resource<T>(T current, string fileName, Func<string, T> create) where T : class => Resource(current, GameData, ImsgData, fileName, create);
 
         protected void GetResourcesItemIcon() { ItemIcons = Resource(ItemIcons, "Item.e5", path => new ItemResources(path)); }
 
