@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using CczEditor.Config;
 using CczEditor.Forms;
 using Xunit;
@@ -26,6 +27,23 @@ namespace CczEditor.Tests
         }
 
         protected string PathOf(string name) => Path.Combine(Folder, name);
+
+        /// <summary>
+        /// Clicks an entry of the main window's edit menu, as a user does, and returns the editor
+        /// the window then hosts (sheets are among its owned forms).
+        /// </summary>
+        protected System.Windows.Forms.Control Menu(string text)
+        {
+            Main.Show();
+            var edit = (System.Windows.Forms.ToolStripMenuItem)Main.MainMenuStrip.Items["tsmiEdit"];
+            edit.DropDownItems.Cast<System.Windows.Forms.ToolStripItem>().First(item => item.Text == text).PerformClick();
+            return Main.CurrentEditor;
+        }
+
+        /// <summary>
+        /// The one control of that name within parent.
+        /// </summary>
+        protected static T Find<T>(System.Windows.Forms.Control parent, string name) where T : System.Windows.Forms.Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>
         /// Runs an action that opens modal windows (message boxes, dialogs), closing each one as

@@ -18,10 +18,7 @@ namespace CczEditor.Tests
         /// </summary>
         void Open()
         {
-            Main.Show();
-            var edit = (ToolStripMenuItem)Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == "편집(&E)");
-            edit.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "특수 설정").PerformClick();
-            _editor = (SpecialData)Main.CurrentEditor;
+            _editor = (SpecialData)Menu("특수 설정");
         }
 
         T C<T>(string name) => (T)typeof(SpecialData).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_editor);

@@ -13,8 +13,6 @@ namespace CczEditor.Tests
     /// </summary>
     public class SpecialSettingsTests : SampleFolder
     {
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
         static byte[] Exe(int offset, int length) => Program.ExeData.Dataload(length, offset);
 
         /// <summary>
@@ -61,10 +59,7 @@ namespace CczEditor.Tests
         /// </summary>
         SpecialData Open(int tab)
         {
-            Main.Show();
-            var edit = (ToolStripMenuItem)Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(item => item.Text == "편집(&E)");
-            edit.DropDownItems.Cast<ToolStripItem>().First(item => item.Text == "특수 설정").PerformClick();
-            var editor = (SpecialData)Main.CurrentEditor;
+            var editor = (SpecialData)Menu("특수 설정");
             Find<TabControl>(editor, "SpecialEditor").SelectedIndex = tab;
             return editor;
         }

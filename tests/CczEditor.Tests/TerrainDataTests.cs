@@ -14,13 +14,10 @@ namespace CczEditor.Tests
         public TerrainDataTests()
         {
             // Opened from the edit menu, as the main window does.
-            Main.Show();
-            var edit = Main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(item => item.Text == "편집(&E)");
-            edit.DropDownItems.OfType<ToolStripMenuItem>().First(item => item.Text == "지형 설정").PerformClick();
-            _editor = (TerrainData)Main.CurrentEditor;
+            _editor = (TerrainData)Menu("지형 설정");
         }
 
-        T Find<T>(string name) where T : Control => (T)_editor.Controls.Find(name, true)[0];
+        T Find<T>(string name) where T : Control => Find<T>(_editor, name);
 
         static void Press(Control control, Keys key) =>
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });

@@ -23,13 +23,8 @@ namespace CczEditor.Tests
         /// </summary>
         T Open<T>(string text) where T : Control
         {
-            Main.Show();
-            var edit = (ToolStripMenuItem)Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(item => item.Text == "편집(&E)");
-            edit.DropDownItems.Cast<ToolStripItem>().First(item => item.Text == text).PerformClick();
-            return Main.CurrentEditor as T ?? Main.OwnedForms.OfType<T>().Last();
+            return Menu(text) as T ?? Main.OwnedForms.OfType<T>().Last();
         }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         static void Click(Control parent, string name) => Find<Button>(parent, name).PerformClick();
 

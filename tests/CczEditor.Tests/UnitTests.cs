@@ -13,14 +13,6 @@ namespace CczEditor.Tests
 {
     public class UnitTests : SampleFolder
     {
-        void Menu(string text)
-        {
-            var edit = (ToolStripMenuItem)Main.MainMenuStrip.Items.Cast<ToolStripItem>().First(item => item.Text == "편집(&E)");
-            edit.DropDownItems.Cast<ToolStripItem>().First(item => item.Text == text).PerformClick();
-        }
-
-        static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
         /// <summary>
         /// Selects a unit in the main window's unit list and clicks one of its actions.
         /// </summary>

@@ -12,39 +12,37 @@ namespace CczEditor.Tests
     {
         T Open<T>(string menu) where T : Form
         {
-            var edit = (ToolStripMenuItem)Main.MainMenuStrip.Items["tsmiEdit"];
-            edit.DropDownItems.Cast<ToolStripItem>().Single(item => item.Text == menu).PerformClick();
+            Menu(menu);
             return Main.OwnedForms.OfType<T>().Single();
         }
 
-        static T Field<T>(Form sheet, string name) where T : Control => (T)sheet.Controls.Find(name, true).Single();
-        static string Text(Form sheet, string name) => Field<Control>(sheet, name).Text;
+        static string Text(Form sheet, string name) => Find<Control>(sheet, name).Text;
 
         [Fact]
         public void ItemViewShowsTheSelectedItem()
         {
             var sheet = Open<ItemView>("물품 정보");
-            Assert.Equal(0, Field<ListBox>(sheet, "lbList").SelectedIndex);
+            Assert.Equal(0, Find<ListBox>(sheet, "lbList").SelectedIndex);
             Assert.Equal("청룡언월도", Text(sheet, "lblName"));
             Assert.Equal("1200", Text(sheet, "lblPricetxt"));
             Assert.Equal("공격력 +35", Text(sheet, "lblEffect1"));
             Assert.Equal("효과28 +5", Text(sheet, "lblEffect2"));
             Assert.Equal("청룡언월도 설명.", Text(sheet, "txtImsg"));
-            Assert.True(Field<Label>(sheet, "lblForce4").Enabled);
-            Assert.False(Field<Label>(sheet, "lblForce1").Enabled);
-            Assert.NotNull(Field<PictureBox>(sheet, "pbItem").Image);
+            Assert.True(Find<Label>(sheet, "lblForce4").Enabled);
+            Assert.False(Find<Label>(sheet, "lblForce1").Enabled);
+            Assert.NotNull(Find<PictureBox>(sheet, "pbItem").Image);
 
-            Field<NumericUpDown>(sheet, "ncLv").Value = 9;
+            Find<NumericUpDown>(sheet, "ncLv").Value = 9;
             Assert.Equal("공격력 +75", Text(sheet, "lblEffect1"));
 
             // An auxiliary item for category 0 alone: the weapon's categories do not stay enabled.
-            Field<ListBox>(sheet, "lbList").SelectedIndex = global::SampleGame.SampleGame.OneCategoryItem;
+            Find<ListBox>(sheet, "lbList").SelectedIndex = global::SampleGame.SampleGame.OneCategoryItem;
             Assert.Equal("옥새", Text(sheet, "lblName"));
             Assert.Equal("5000", Text(sheet, "lblPricetxt"));
             Assert.Equal("효과29 +3", Text(sheet, "lblEffect1"));
-            Assert.True(Field<Label>(sheet, "lblForce1").Enabled);
-            Assert.False(Field<Label>(sheet, "lblForce4").Enabled);
-            Assert.False(Field<NumericUpDown>(sheet, "ncLv").Enabled);
+            Assert.True(Find<Label>(sheet, "lblForce1").Enabled);
+            Assert.False(Find<Label>(sheet, "lblForce4").Enabled);
+            Assert.False(Find<NumericUpDown>(sheet, "ncLv").Enabled);
         }
 
         [Fact]
@@ -55,14 +53,14 @@ namespace CczEditor.Tests
             Assert.Equal("책략형0", Text(sheet, "lblEffecttxt"));
             Assert.Equal("6", Text(sheet, "lblCosttxt"));
             Assert.Equal("화계 설명.", Text(sheet, "txtImsg"));
-            var hitarea = Field<PictureBox>(sheet, "pbHitarea").Image;
-            Assert.NotNull(Field<PictureBox>(sheet, "pbMagicIcon").Image);
+            var hitarea = Find<PictureBox>(sheet, "pbHitarea").Image;
+            Assert.NotNull(Find<PictureBox>(sheet, "pbMagicIcon").Image);
 
-            Field<ListBox>(sheet, "lbList").SelectedIndex = 1;
+            Find<ListBox>(sheet, "lbList").SelectedIndex = 1;
             Assert.Equal("수계", Text(sheet, "lblName"));
             Assert.Equal("책략형1", Text(sheet, "lblEffecttxt"));
             Assert.Equal("8", Text(sheet, "lblCosttxt"));
-            Assert.NotSame(hitarea, Field<PictureBox>(sheet, "pbHitarea").Image);
+            Assert.NotSame(hitarea, Find<PictureBox>(sheet, "pbHitarea").Image);
         }
 
         [Fact]
@@ -76,9 +74,9 @@ namespace CczEditor.Tests
             // Troop type 0 may wear the first armour code alone.
             Assert.Equal("방10", Text(sheet, "lblArmorName"));
             Assert.Equal("병종0 설명.", Text(sheet, "txtImsg"));
-            Assert.NotNull(Field<PictureBox>(sheet, "pbmov").Image);
+            Assert.NotNull(Find<PictureBox>(sheet, "pbmov").Image);
 
-            Field<ListBox>(sheet, "lbList").SelectedIndex = 1;
+            Find<ListBox>(sheet, "lbList").SelectedIndex = 1;
             Assert.Equal("병종1", Text(sheet, "lblName"));
             Assert.Equal("5", Text(sheet, "lblMovValue"));
             Assert.Equal("S", Text(sheet, "lblAtkLevel"));
