@@ -16,8 +16,8 @@ namespace CczEditor.Data
         }
 
         /// <summary>
-        /// exclusive: no other program may open the file while it is held here; save files are
-        /// opened shared.
+        /// Every file is opened shared for reading and writing, so that another opener (the
+        /// special sprite editor's 복원) can open the same file; exclusive changes nothing.
         /// </summary>
         public FileData(string fileName, bool exclusive)
         {
@@ -25,7 +25,7 @@ namespace CczEditor.Data
 
             if (CurrentFile.Exists)
             {
-                CurrentStream = new FileStream(CurrentFile.FullName, FileMode.Open, FileAccess.ReadWrite, exclusive ? FileShare.Read : FileShare.ReadWrite);
+                CurrentStream = new FileStream(CurrentFile.FullName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
             }
         }
 

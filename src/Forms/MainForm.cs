@@ -178,12 +178,15 @@ namespace CczEditor.Forms
         }
 
         /// <summary>
-        /// Opens a sheet beside the main window.
+        /// Opens a sheet as a dialog of the main window (its 닫기 button closes only a modal
+        /// window) and disposes it once closed.
         /// </summary>
-        public Form ShowForm(Form form)
+        public void ShowForm(Form form)
         {
-            form.Show(this);
-            return form;
+            using (form)
+            {
+                form.ShowDialog(this);
+            }
         }
 
         bool FilesLoaded()

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CczEditor.Controls;
 using CczEditor.Controls.DataControls;
@@ -18,9 +17,6 @@ namespace CczEditor.Tests
         }
 
         T Find<T>(string name) where T : Control => Find<T>(_editor, name);
-
-        static void Press(Control control, Keys key) =>
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
 
         byte[] ClosedExe()
         {

@@ -18,13 +18,9 @@ namespace CczEditor.Tests
         static int Offset(string key) => Program.CurrentConfig.Offsets[key];
 
         /// <summary>
-        /// Clicks the edit menu entry; a hosted editor is returned, a sheet is found among the
-        /// main window's owned forms.
+        /// Clicks the edit menu entry and returns the editor the main window hosts.
         /// </summary>
-        T Open<T>(string text) where T : Control
-        {
-            return Menu(text) as T ?? Main.OwnedForms.OfType<T>().Last();
-        }
+        T Open<T>(string text) where T : Control => (T)Menu(text);
 
         static void Click(Control parent, string name) => Find<Button>(parent, name).PerformClick();
 
@@ -109,7 +105,15 @@ namespace CczEditor.Tests
                 {
                     Find<ComboBox>(texts, "cbCriticalUnit").SelectedIndex = 3;
                 }
-                Click(texts, tabs[tab].save);
+                // Enter in the 책략 tab's text box saves as its button does.
+                if (tab == (int)Data.ImsgData.TabPageType.책략설명)
+                {
+                    Press(Find<TextBox>(texts, "txtMagics"), Keys.Return);
+                }
+                else
+                {
+                    Click(texts, tabs[tab].save);
+                }
                 foreach (var text in tabs[tab].texts)
                 {
                     Assert.Equal(text.box + "의 글", Utils.ByteToString(text.get(1)));
@@ -126,37 +130,43 @@ namespace CczEditor.Tests
         [Fact]
         public void CompatibilityCellIsSavedAndReadBack()
         {
-            var restraint = Open<Restraint>("병종상성설정");
-            var rows = Find<ListBox>(restraint, "lbList");
-            var cells = Find<ListView>(restraint, "lvRestraint");
-            rows.SelectedIndex = 2;
-            cells.Items[5].Text = "150";
-            Click(restraint, "btnSave");
-            Assert.Equal(150, Byte(Offset("Exe_Force_Restraint") + 2 * rows.Items.Count + 5));
+            Sheet<Restraint>("병종상성설정", restraint =>
+            {
+                var rows = Find<ListBox>(restraint, "lbList");
+                var cells = Find<ListView>(restraint, "lvRestraint");
+                rows.SelectedIndex = 2;
+                cells.Items[5].Text = "150";
+                Click(restraint, "btnSave");
+                Assert.Equal(150, Byte(Offset("Exe_Force_Restraint") + 2 * rows.Items.Count + 5));
 
-            rows.SelectedIndex = 0;
-            rows.SelectedIndex = 2;
-            Assert.Equal("150", cells.Items[5].Text);
+                rows.SelectedIndex = 0;
+                rows.SelectedIndex = 2;
+                Assert.Equal("150", cells.Items[5].Text);
+            });
         }
 
         [Fact]
         public void CorporationRowIsSavedAndItsOverflowRefused()
         {
-            var corporation = Open<Corporation>("착용병종설정");
-            var forces = Find<CheckedListBox>(corporation, "clbListForce");
-            Find<ListBox>(corporation, "lbList").SelectedIndex = 2;
-            // The sample's 8-byte table holds FF 00 01 FF, then room for the row 02 04 FF and the
-            // closing FF only.
-            forces.SetItemChecked(4, true);
-            forces.SetItemChecked(5, true);
-            Assert.True(forces.GetItemChecked(4));
-            Assert.False(forces.GetItemChecked(5));
-            Click(corporation, "btnSave");
+            Sheet<Corporation>("착용병종설정", corporation =>
+            {
+                var forces = Find<CheckedListBox>(corporation, "clbListForce");
+                Find<ListBox>(corporation, "lbList").SelectedIndex = 2;
+                // The sample's 8-byte table holds FF 00 01 FF, then room for the row 02 04 FF and
+                // the closing FF only.
+                forces.SetItemChecked(4, true);
+                forces.SetItemChecked(5, true);
+                Assert.True(forces.GetItemChecked(4));
+                Assert.False(forces.GetItemChecked(5));
+                Click(corporation, "btnSave");
+            });
             Assert.Equal(new byte[] { 0xFF, 0, 1, 0xFF, 2, 4, 0xFF, 0xFF }, Program.ExeData.Dataload(8, Offset("Exe_Item_Force_Offset")));
 
-            var again = Open<Corporation>("착용병종설정");
-            Find<ListBox>(again, "lbList").SelectedIndex = 2;
-            Assert.Equal(new[] { 2, 4 }, Find<CheckedListBox>(again, "clbListForce").CheckedIndices.Cast<int>());
+            Sheet<Corporation>("착용병종설정", again =>
+            {
+                Find<ListBox>(again, "lbList").SelectedIndex = 2;
+                Assert.Equal(new[] { 2, 4 }, Find<CheckedListBox>(again, "clbListForce").CheckedIndices.Cast<int>());
+            });
         }
 
         [Fact]
@@ -172,6 +182,19 @@ namespace CczEditor.Tests
             Click(sprites, "btnSaveOffset");
             Assert.Equal(0x1234, SystemConfig.SpecialImageDesignatedOffset);
             Assert.Equal(0x1234, Find<NumericUpDown>(Open<ImageChange>("특수조형지정"), "ncOffset").Value);
+        }
+
+        [Fact]
+        public void RestoreOpensADataFileOfTheOpenFolder()
+        {
+            // The file dialog: the file name typed in its one empty box, then its accept button.
+            var sprites = Open<ImageChange>("특수조형지정");
+            Drive<Form>(dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(box => box.Text.Length == 0).Text = PathOf("Data.e5");
+                ((Button)dialog.AcceptButton).PerformClick();
+            }, () => Click(sprites, "btnLoadFile"));
+            Assert.Equal(PathOf("Data.e5"), Find<TextBox>(sprites, "txtFileName").Text);
         }
     }
 }

@@ -23,34 +23,6 @@ namespace CczEditor.Tests
             Click(Find<Button>(Main.CurrentEditor, button));
         }
 
-        /// <summary>
-        /// Runs an action that opens a modal T: drives it once when it shows, then closes what is
-        /// left open (message boxes first, then the T).
-        /// </summary>
-        static void Drive<T>(Action<T> drive, Action action) where T : Form
-        {
-            bool driven = false;
-            using (var driver = new Timer { Interval = 50 })
-            using (var closer = new Timer { Interval = 80 })
-            {
-                driver.Tick += (sender, e) =>
-                {
-                    if (!driven && Application.OpenForms.OfType<T>().FirstOrDefault(form => form.Modal) is T dialog)
-                    {
-                        driven = true;
-                        drive(dialog);
-                    }
-                };
-                closer.Tick += (sender, e) =>
-                {
-                    Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && (driven || !(form is T)))?.Close();
-                };
-                driver.Start();
-                closer.Start();
-                action();
-            }
-        }
-
         static void Click(Control control) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
 
         [Fact]
@@ -69,24 +41,23 @@ namespace CczEditor.Tests
         [Fact]
         public void SpriteViewerShowsTheUnitsSprites()
         {
-            UnitAction(1, "btnUnitImage");
-            var view = Main.OwnedForms.OfType<ImageView>().Single();
-
-            // Unit 1: map sprite pair 2 (sprites 4 and 5); battle sprite 0, its troop type's (4),
-            // whose three-grade block 1 starts at sprite 9 (shown from 1).
-            Assert.Equal(2, Find<ListBox>(view, "lbPmapObjList").SelectedIndex);
-            var sprite = (Bitmap)new PmapobjResources(PathOf("Pmapobj.e5")).GetImage(4);
-            Assert.Equal(sprite.GetPixel(24, 32), ((Bitmap)Find<PictureBox>(view, "pbPmapObj1").Image).GetPixel(24, 32));
-
-            Find<RadioButton>(view, "rbtnSmapObj").Checked = true;
-            for (int i = 0; i < 20 && Find<Label>(view, "lbOneNum").Text != "10"; i++)
+            Drive<ImageView>(view =>
             {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
-            Assert.Equal(0, Find<ListBox>(view, "lbSmapObjList").SelectedIndex);
-            Assert.Equal("10", Find<Label>(view, "lbOneNum").Text);
-            view.Close();
+                // Unit 1: map sprite pair 2 (sprites 4 and 5); battle sprite 0, its troop type's (4),
+                // whose three-grade block 1 starts at sprite 9 (shown from 1).
+                Assert.Equal(2, Find<ListBox>(view, "lbPmapObjList").SelectedIndex);
+                var sprite = (Bitmap)new PmapobjResources(PathOf("Pmapobj.e5")).GetImage(4);
+                Assert.Equal(sprite.GetPixel(24, 32), ((Bitmap)Find<PictureBox>(view, "pbPmapObj1").Image).GetPixel(24, 32));
+
+                Find<RadioButton>(view, "rbtnSmapObj").Checked = true;
+                for (int i = 0; i < 20 && Find<Label>(view, "lbOneNum").Text != "10"; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                Assert.Equal(0, Find<ListBox>(view, "lbSmapObjList").SelectedIndex);
+                Assert.Equal("10", Find<Label>(view, "lbOneNum").Text);
+            }, () => UnitAction(1, "btnUnitImage"));
         }
 
         [Fact]
@@ -96,15 +67,24 @@ namespace CczEditor.Tests
             unit[0x0D] = 7;
             Program.GameData.UnitSet(3, unit);
 
-            Drive<SaveRenewal>(renewal => Find<Button>(renewal, "btnSave").PerformClick(), () => UnitAction(3, "btnUnitSave"));
-
-            foreach (var slot in new[] { "sv01b.e5s", "sv02b.e5s" })
+            // 폴더 unticked: the saves of the game folder itself, portraits (b) and unit records (d).
+            Drive<SaveRenewal>(renewal =>
             {
-                var save = System.IO.File.ReadAllBytes(PathOf(Path.Combine("Save", slot)));
+                Find<CheckBox>(renewal, "ccbFolder").Checked = false;
+                Find<Button>(renewal, "btnSave").PerformClick();
+            }, () => UnitAction(3, "btnUnitSave"));
+
+            foreach (var slot in new[] { "01", "02" })
+            {
+                var save = System.IO.File.ReadAllBytes(PathOf("sv" + slot + "b.e5s"));
                 Assert.Equal(7, save[0xE000 + 3 * 2]);
                 Assert.Equal(5, save[0xE000 + 4 * 2]);
+                var units = System.IO.File.ReadAllBytes(PathOf("sv" + slot + "d.e5s"));
+                Assert.Equal(7, units[5360 + 3 * 0x30]);
+                Assert.Equal(5, units[5360 + 4 * 0x30]);
             }
-            Assert.False(System.IO.File.Exists(PathOf(Path.Combine("Save", "sv03b.e5s"))));
+            Assert.False(System.IO.File.Exists(PathOf("sv03b.e5s")));
+            Assert.Equal(4, System.IO.File.ReadAllBytes(PathOf(Path.Combine("Save", "sv01d.e5s")))[5360 + 3 * 0x30]);
 
             // Sprites: the battle sprite table at the save's start, the map sprites after it, as
             // far apart as in the EXE.

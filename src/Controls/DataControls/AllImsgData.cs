@@ -300,6 +300,8 @@ namespace CczEditor.Controls.DataControls {
 
         private void Save4_KeyDown(object sender, KeyEventArgs e)
         {
+            if (e.KeyCode != Keys.Return) return;
+            btnSave4_Click(sender, e);
         }
         #endregion
 

@@ -296,9 +296,7 @@ namespace CczEditor.Controls.DataControls {
             else {
                 if (rbtnFace.Checked) {
                     for (int value = 0; value <= 9; value++) {
-                        // This uses a capital D, unlike the lower-case "d" at line 166. The name
-                        // only matches when the file system ignores case, as it does on Windows.
-                        string fileName = string.Format("sv{0:D2}D.e5s", value);
+                        string fileName = string.Format("sv{0:D2}d.e5s", value);
                         Program.LoadSavedData(ccbFolder.Checked, fileName);
                         if (Program.SavedData.CurrentStream != null) {
                             int unit_Count = hasFormater ? Program.CurrentConfig.Offsets["Game_Unit_Count"] : count + 1;
