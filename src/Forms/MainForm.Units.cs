@@ -20,13 +20,7 @@ namespace CczEditor.Forms
         void AddUnitMenus()
         {
             AddMenu("인물(&U)", () => ShowEditor(UnitList()));
-            AddMenu("저장갱신 - 코드", () =>
-            {
-                using (var renewal = new SaveRenewal("코드"))
-                {
-                    renewal.ShowDialog(this);
-                }
-            });
+            AddMenu("저장갱신 - 코드", () => ShowForm(new SaveRenewal("코드")));
         }
 
         Control UnitList()
@@ -71,10 +65,7 @@ namespace CczEditor.Forms
             byte[] unit = Program.GameData.UnitGet(index);
 
             SystemConfig.ForceCategoriesRestraintOffset = -1;
-            using (var view = new FaceView(UnitName(unit), BitConverter.ToUInt16(unit, 0x0D)))
-            {
-                view.ShowDialog(this);
-            }
+            ShowForm(new FaceView(UnitName(unit), BitConverter.ToUInt16(unit, 0x0D)));
             if (SystemConfig.ForceCategoriesRestraintOffset < 0)
             {
                 return;
@@ -99,10 +90,7 @@ namespace CczEditor.Forms
         void UnitSave(int index)
         {
             SystemConfig.ForceCategoriesRestraintOffset = index;
-            using (var renewal = new SaveRenewal(UnitName(Program.GameData.UnitGet(index))))
-            {
-                renewal.ShowDialog(this);
-            }
+            ShowForm(new SaveRenewal(UnitName(Program.GameData.UnitGet(index))));
         }
     }
 }

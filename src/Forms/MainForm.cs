@@ -178,8 +178,8 @@ namespace CczEditor.Forms
         }
 
         /// <summary>
-        /// Opens a sheet as a dialog of the main window (its 닫기 button closes only a modal
-        /// window) and disposes it once closed.
+        /// Opens a sheet or dialog as a dialog of the main window (a sheet's 닫기 button closes
+        /// only a modal window) and disposes it once closed.
         /// </summary>
         public void ShowForm(Form form)
         {
