@@ -91,7 +91,8 @@ namespace CczEditor.Config
         {
             try
             {
-                using (XmlWriter writer = XmlWriter.Create(FileName, Program.XmlWriterSettings))
+                string tempFileName = FileName + ".tmp";
+                using (XmlWriter writer = XmlWriter.Create(tempFileName, Program.XmlWriterSettings))
                 {
                     if (writer != null)
                     {
@@ -104,9 +105,12 @@ namespace CczEditor.Config
                         writer.Close();
                     }
                 }
+                File.Copy(tempFileName, FileName, true);
+                File.Delete(tempFileName);
             }
-            catch (Exception )
+            catch (Exception ex)
             {
+                Utils.ShowError(ex.Message);
             }
         }
         public void WriteXml(XmlWriter writer)
