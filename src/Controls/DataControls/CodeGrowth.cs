@@ -284,14 +284,14 @@ namespace CczEditor.Controls.DataControls {
 				// editor is open. In that case none of the rows are written.
 				for (int i = 0; i < effects.Count && lvNewGrowth.Enabled; i++) {
 					Program.ExeData.Onebytesave(0, 186704 + (i * 4), (byte)cbType.FindString(lvNewGrowth.Items[i].SubItems[1].Text));
-					// byte.Parse throws on text that is not a number from 0 to 255. txtValue
-					// limits input to three characters but does not check the range.
+					// byte.Parse throws on text that is not a number from 0 to 255. txtValue_Leave
+					// only commits text that is such a number.
 					Program.ExeData.Onebytesave(0, 186704 + (i * 4) + 1, byte.Parse(lvNewGrowth.Items[i].SubItems[2].Text));
 					Program.ExeData.Onebytesave(0, 186704 + (i * 4) + 2, byte.Parse(lvNewGrowth.Items[i].SubItems[3].Text));
 					Program.ExeData.Onebytesave(0, 186704 + (i * 4) + 3, byte.Parse(lvNewGrowth.Items[i].SubItems[4].Text));
 				}
-				if (ncValue3.Enabled) { Program.ExeData.Onebytesave(0, 186523, (byte)ncValue3.Value); }
-				if (ncValue2.Enabled) { Program.ExeData.Onebytesave(0, 186549, (byte)ncValue2.Value); }
+				if (ncValue3.Enabled) { Program.ExeData.Onebytesave(0, 186523, (byte)ncValue3.Value); Program.ExeData.Onebytesave(0, 186528, (byte)ncValue3.Value); }
+				if (ncValue2.Enabled) { Program.ExeData.Onebytesave(0, 186549, (byte)ncValue2.Value); Program.ExeData.Onebytesave(0, 186554, (byte)ncValue2.Value); }
 				Program.ExeData.Onebytesave(0, 186605, (byte)ncValue6.Value);
 				Program.ExeData.Onebytesave(0, 186623, (byte)ncValue5.Value);
 				Program.ExeData.Onebytesave(0, 186634, (byte)ncValue4.Value);
@@ -564,8 +564,9 @@ namespace CczEditor.Controls.DataControls {
 		private void txtValue_Leave(object sender, EventArgs e) {
 			txtValue.Hide();
 			if (!cancelEdit) {
-				// Blank text keeps the old cell value.
-				if (txtValue.Text.Trim() != "") {
+				// Text that is not a number from 0 to 255 keeps the old cell value.
+				byte parsed;
+				if (byte.TryParse(txtValue.Text, out parsed)) {
 					subItem.Text = txtValue.Text; ;
 				}
 			} else {
