@@ -280,8 +280,8 @@ namespace CczEditor.Controls.DataControls
                 {
                     // Index / 6 is 0 or 1, so the walk preview alternates rows 1 and 2, switching
                     // every 6 ticks.
-                    pbPmap1.Image = new Bitmap(PmapobjsImage(lbPmapObjList.SelectedIndex * 2, (Index / 6) + 1));
-                    pbPmap2.Image = new Bitmap(PmapobjsImage((lbPmapObjList.SelectedIndex * 2) + 1, (Index / 6) + 1));
+                    SetImage(pbPmap1, CopyOf(PmapobjsImage(lbPmapObjList.SelectedIndex * 2, (Index / 6) + 1)));
+                    SetImage(pbPmap2, CopyOf(PmapobjsImage((lbPmapObjList.SelectedIndex * 2) + 1, (Index / 6) + 1)));
                 }
                 else if (rbtnSmapObj.Checked)
                 {
@@ -381,33 +381,33 @@ namespace CczEditor.Controls.DataControls
             {
                 // Index / 3 runs from 0 to 3. The three boxes show the same phase in the rows that
                 // start at 0, 4 and 8.
-                pbOneAtk1.Image = new Bitmap(AtkImage(count, Index / 3));
-                pbOneAtk2.Image = new Bitmap(AtkImage(count, Index / 3 + 4));
-                pbOneAtk3.Image = new Bitmap(AtkImage(count, Index / 3 + 8));
-                pbTwoAtk1.Image = three ? new Bitmap(AtkImage(count + choice, Index / 3)) : null;
-                pbTwoAtk2.Image = three ? new Bitmap(AtkImage(count + choice, Index / 3 + 4)) : null;
-                pbTwoAtk3.Image = three ? new Bitmap(AtkImage(count + choice, Index / 3 + 8)) : null;
-                pbThreeAtk1.Image = three ? new Bitmap(AtkImage(count + choice * 2, Index / 3)) : null;
-                pbThreeAtk2.Image = three ? new Bitmap(AtkImage(count + choice * 2, Index / 3 + 4)) : null;
-                pbThreeAtk3.Image = three ? new Bitmap(AtkImage(count + choice * 2, Index / 3 + 8)) : null;
+                SetImage(pbOneAtk1, CopyOf(AtkImage(count, Index / 3)));
+                SetImage(pbOneAtk2, CopyOf(AtkImage(count, Index / 3 + 4)));
+                SetImage(pbOneAtk3, CopyOf(AtkImage(count, Index / 3 + 8)));
+                SetImage(pbTwoAtk1, three ? CopyOf(AtkImage(count + choice, Index / 3)) : null);
+                SetImage(pbTwoAtk2, three ? CopyOf(AtkImage(count + choice, Index / 3 + 4)) : null);
+                SetImage(pbTwoAtk3, three ? CopyOf(AtkImage(count + choice, Index / 3 + 8)) : null);
+                SetImage(pbThreeAtk1, three ? CopyOf(AtkImage(count + choice * 2, Index / 3)) : null);
+                SetImage(pbThreeAtk2, three ? CopyOf(AtkImage(count + choice * 2, Index / 3 + 4)) : null);
+                SetImage(pbThreeAtk3, three ? CopyOf(AtkImage(count + choice * 2, Index / 3 + 8)) : null);
             }
 
             if (this.UnitMov != null && this.UnitMov.Exists)
             {
                 // Index / 6 is 0 or 1, taken from row pairs 0-1, 2-3 and 4-5. The cry box uses
                 // rows 9-10.
-                pbOneMov1.Image = new Bitmap(MovImage(count, Index / 6));
-                pbOneMov2.Image = new Bitmap(MovImage(count, Index / 6 + 2));
-                pbOneMov3.Image = new Bitmap(MovImage(count, Index / 6 + 4));
-                pbOneCry.Image = new Bitmap(MovImage(count, Index / 6 + 9));
-                pbTwoMov1.Image = three ? new Bitmap(MovImage(count + choice, Index / 6)) : null;
-                pbTwoMov2.Image = three ? new Bitmap(MovImage(count + choice, Index / 6 + 2)) : null;
-                pbTwoMov3.Image = three ? new Bitmap(MovImage(count + choice, Index / 6 + 4)) : null;
-                pbTwoCry.Image = three ? new Bitmap(MovImage(count + choice, Index / 6 + 9)) : null;
-                pbThreeMov1.Image = three ? new Bitmap(MovImage(count + choice * 2, Index / 6)) : null;
-                pbThreeMov2.Image = three ? new Bitmap(MovImage(count + choice * 2, Index / 6 + 2)) : null;
-                pbThreeMov3.Image = three ? new Bitmap(MovImage(count + choice * 2, Index / 6 + 4)) : null;
-                pbThreeCry.Image = three ? new Bitmap(MovImage(count + choice * 2, Index / 6 + 9)) : null;
+                SetImage(pbOneMov1, CopyOf(MovImage(count, Index / 6)));
+                SetImage(pbOneMov2, CopyOf(MovImage(count, Index / 6 + 2)));
+                SetImage(pbOneMov3, CopyOf(MovImage(count, Index / 6 + 4)));
+                SetImage(pbOneCry, CopyOf(MovImage(count, Index / 6 + 9)));
+                SetImage(pbTwoMov1, three ? CopyOf(MovImage(count + choice, Index / 6)) : null);
+                SetImage(pbTwoMov2, three ? CopyOf(MovImage(count + choice, Index / 6 + 2)) : null);
+                SetImage(pbTwoMov3, three ? CopyOf(MovImage(count + choice, Index / 6 + 4)) : null);
+                SetImage(pbTwoCry, three ? CopyOf(MovImage(count + choice, Index / 6 + 9)) : null);
+                SetImage(pbThreeMov1, three ? CopyOf(MovImage(count + choice * 2, Index / 6)) : null);
+                SetImage(pbThreeMov2, three ? CopyOf(MovImage(count + choice * 2, Index / 6 + 2)) : null);
+                SetImage(pbThreeMov3, three ? CopyOf(MovImage(count + choice * 2, Index / 6 + 4)) : null);
+                SetImage(pbThreeCry, three ? CopyOf(MovImage(count + choice * 2, Index / 6 + 9)) : null);
             }
 
             if (this.UnitMov != null && this.UnitMov.Exists && this.UnitSpc != null && this.UnitSpc.Exists)
@@ -416,85 +416,101 @@ namespace CczEditor.Controls.DataControls
                 // special frames are shown.
                 if (Index < 8)
                 {
-                    pbOneDef1.Image = new Bitmap(MovImage(count, 6));
-                    pbOneDef2.Image = new Bitmap(MovImage(count, 7));
-                    pbOneDef3.Image = new Bitmap(MovImage(count, 8));
-                    pbOneHit.Image = new Bitmap(MovImage(count, 6));
-                    pbTwoDef1.Image = three ? new Bitmap(MovImage(count + choice, 6)) : null;
-                    pbTwoDef2.Image = three ? new Bitmap(MovImage(count + choice, 7)) : null;
-                    pbTwoDef3.Image = three ? new Bitmap(MovImage(count + choice, 8)) : null;
-                    pbTwoHit.Image = three ? new Bitmap(MovImage(count + choice, 6)) : null;
-                    pbThreeDef1.Image = three ? new Bitmap(MovImage(count + choice * 2, 6)) : null;
-                    pbThreeDef2.Image = three ? new Bitmap(MovImage(count + choice * 2, 7)) : null;
-                    pbThreeDef3.Image = three ? new Bitmap(MovImage(count + choice * 2, 8)) : null;
-                    pbThreeHit.Image = three ? new Bitmap(MovImage(count + choice * 2, 6)) : null;
+                    SetImage(pbOneDef1, CopyOf(MovImage(count, 6)));
+                    SetImage(pbOneDef2, CopyOf(MovImage(count, 7)));
+                    SetImage(pbOneDef3, CopyOf(MovImage(count, 8)));
+                    SetImage(pbOneHit, CopyOf(MovImage(count, 6)));
+                    SetImage(pbTwoDef1, three ? CopyOf(MovImage(count + choice, 6)) : null);
+                    SetImage(pbTwoDef2, three ? CopyOf(MovImage(count + choice, 7)) : null);
+                    SetImage(pbTwoDef3, three ? CopyOf(MovImage(count + choice, 8)) : null);
+                    SetImage(pbTwoHit, three ? CopyOf(MovImage(count + choice, 6)) : null);
+                    SetImage(pbThreeDef1, three ? CopyOf(MovImage(count + choice * 2, 6)) : null);
+                    SetImage(pbThreeDef2, three ? CopyOf(MovImage(count + choice * 2, 7)) : null);
+                    SetImage(pbThreeDef3, three ? CopyOf(MovImage(count + choice * 2, 8)) : null);
+                    SetImage(pbThreeHit, three ? CopyOf(MovImage(count + choice * 2, 6)) : null);
                 }
                 else
                 {
-                    pbOneDef1.Image = new Bitmap(SpcImage(count, 0));
-                    pbOneDef2.Image = new Bitmap(SpcImage(count, 1));
-                    pbOneDef3.Image = new Bitmap(SpcImage(count, 2));
-                    pbOneHit.Image = new Bitmap(SpcImage(count, 3));
-                    pbTwoDef1.Image = three ? new Bitmap(SpcImage(count + choice, 0)) : null;
-                    pbTwoDef2.Image = three ? new Bitmap(SpcImage(count + choice, 1)) : null;
-                    pbTwoDef3.Image = three ? new Bitmap(SpcImage(count + choice, 2)) : null;
-                    pbTwoHit.Image = three ? new Bitmap(SpcImage(count + choice, 3)) : null;
-                    pbThreeDef1.Image = three ? new Bitmap(SpcImage(count + choice * 2, 0)) : null;
-                    pbThreeDef2.Image = three ? new Bitmap(SpcImage(count + choice * 2, 1)) : null;
-                    pbThreeDef3.Image = three ? new Bitmap(SpcImage(count + choice * 2, 2)) : null;
-                    pbThreeHit.Image = three ? new Bitmap(SpcImage(count + choice * 2, 3)) : null;
+                    SetImage(pbOneDef1, CopyOf(SpcImage(count, 0)));
+                    SetImage(pbOneDef2, CopyOf(SpcImage(count, 1)));
+                    SetImage(pbOneDef3, CopyOf(SpcImage(count, 2)));
+                    SetImage(pbOneHit, CopyOf(SpcImage(count, 3)));
+                    SetImage(pbTwoDef1, three ? CopyOf(SpcImage(count + choice, 0)) : null);
+                    SetImage(pbTwoDef2, three ? CopyOf(SpcImage(count + choice, 1)) : null);
+                    SetImage(pbTwoDef3, three ? CopyOf(SpcImage(count + choice, 2)) : null);
+                    SetImage(pbTwoHit, three ? CopyOf(SpcImage(count + choice, 3)) : null);
+                    SetImage(pbThreeDef1, three ? CopyOf(SpcImage(count + choice * 2, 0)) : null);
+                    SetImage(pbThreeDef2, three ? CopyOf(SpcImage(count + choice * 2, 1)) : null);
+                    SetImage(pbThreeDef3, three ? CopyOf(SpcImage(count + choice * 2, 2)) : null);
+                    SetImage(pbThreeHit, three ? CopyOf(SpcImage(count + choice * 2, 3)) : null);
                 }
 
                 // The cheer box goes through six two-tick steps: row 6, row 8, row 7, mirrored row
                 // 8, row 6, then special frame 4.
                 if ((Index < 2) && (Index >= 0))
                 {
-                    pbOneCheer.Image = new Bitmap(MovImage(count, 6));   //앞
-                    pbTwoCheer.Image = three ? new Bitmap(MovImage(count + choice, 6)) : null;
-                    pbThreeCheer.Image = three ? new Bitmap(MovImage(count + choice * 2, 6)) : null;
+                    SetImage(pbOneCheer, CopyOf(MovImage(count, 6)));   //앞
+                    SetImage(pbTwoCheer, three ? CopyOf(MovImage(count + choice, 6)) : null);
+                    SetImage(pbThreeCheer, three ? CopyOf(MovImage(count + choice * 2, 6)) : null);
                 }
                 else if ((Index < 4) && (Index >= 2))
                 {
-                    pbOneCheer.Image = new Bitmap(MovImage(count, 8));   //뒤
-                    pbTwoCheer.Image = three ? new Bitmap(MovImage(count + choice, 8)) : null;
-                    pbThreeCheer.Image = three ? new Bitmap(MovImage(count + choice * 2, 8)) : null;
+                    SetImage(pbOneCheer, CopyOf(MovImage(count, 8)));   //뒤
+                    SetImage(pbTwoCheer, three ? CopyOf(MovImage(count + choice, 8)) : null);
+                    SetImage(pbThreeCheer, three ? CopyOf(MovImage(count + choice * 2, 8)) : null);
                 }
                 else if ((Index < 6) && (Index >= 4))
                 {
-                    pbOneCheer.Image = new Bitmap(MovImage(count, 7)); //옆
-                    pbTwoCheer.Image = three ? new Bitmap(MovImage(count + choice, 7)) : null;
-                    pbThreeCheer.Image = three ? new Bitmap(MovImage(count + choice * 2, 7)) : null;
+                    SetImage(pbOneCheer, CopyOf(MovImage(count, 7))); //옆
+                    SetImage(pbTwoCheer, three ? CopyOf(MovImage(count + choice, 7)) : null);
+                    SetImage(pbThreeCheer, three ? CopyOf(MovImage(count + choice * 2, 7)) : null);
                 }
                 else if ((Index < 8) && (Index >= 6))
                 {
                     // A copy is flipped so the image cached by the row helper is not mirrored.
-                    Image ImageOne = new Bitmap(MovImage(count, 8));
+                    Image ImageOne = CopyOf(MovImage(count, 8));
                     ImageOne.RotateFlip(RotateFlipType.RotateNoneFlipX);
-                    pbOneCheer.Image = ImageOne;
+                    SetImage(pbOneCheer, ImageOne);
 
-                    Image ImageTwo = three ? new Bitmap(MovImage(count + choice, 8)) : null;
+                    Image ImageTwo = three ? CopyOf(MovImage(count + choice, 8)) : null;
                     if (ImageTwo != null)
                         ImageTwo.RotateFlip(RotateFlipType.RotateNoneFlipX);
-                    pbTwoCheer.Image = ImageTwo;
+                    SetImage(pbTwoCheer, ImageTwo);
 
-                    Image ImageThree = three ? new Bitmap(MovImage(count + choice * 2, 8)) : null;
+                    Image ImageThree = three ? CopyOf(MovImage(count + choice * 2, 8)) : null;
                     if (ImageThree != null)
                         ImageThree.RotateFlip(RotateFlipType.RotateNoneFlipX);
-                    pbThreeCheer.Image = ImageThree;
+                    SetImage(pbThreeCheer, ImageThree);
                 }
                 else if ((Index < 10) && (Index >= 8))
                 {
-                    pbOneCheer.Image = new Bitmap(MovImage(count, 6));
-                    pbTwoCheer.Image = three ? new Bitmap(MovImage(count + choice, 6)) : null;
-                    pbThreeCheer.Image = three ? new Bitmap(MovImage(count + choice * 2, 6)) : null;
+                    SetImage(pbOneCheer, CopyOf(MovImage(count, 6)));
+                    SetImage(pbTwoCheer, three ? CopyOf(MovImage(count + choice, 6)) : null);
+                    SetImage(pbThreeCheer, three ? CopyOf(MovImage(count + choice * 2, 6)) : null);
                 }
                 else if ((Index < 12) && (Index >= 10))
                 {
-                    pbOneCheer.Image = new Bitmap(SpcImage(count, 4));
-                    pbTwoCheer.Image = three ? new Bitmap(SpcImage(count + choice, 4)) : null;
-                    pbThreeCheer.Image = three ? new Bitmap(SpcImage(count + choice * 2, 4)) : null;
+                    SetImage(pbOneCheer, CopyOf(SpcImage(count, 4)));
+                    SetImage(pbTwoCheer, three ? CopyOf(SpcImage(count + choice, 4)) : null);
+                    SetImage(pbThreeCheer, three ? CopyOf(SpcImage(count + choice * 2, 4)) : null);
                 }
             }
+        }
+
+        private static Image CopyOf(Image source)
+        {
+            using (source)
+            {
+                return new Bitmap(source);
+            }
+        }
+
+        private static void SetImage(PictureBox box, Image image)
+        {
+            Image old = box.Image;
+            box.Image = image;
+            if (old != null && old != image)
+                old.Dispose();
         }
 
         #region Designer
