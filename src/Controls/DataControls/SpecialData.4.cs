@@ -427,11 +427,10 @@ namespace CczEditor.Controls.DataControls
             ncSScriptNameColor.Value = Program.ExeData.Onebyteload(0, 0x2C30C);
             ncEtcScriptNameColor.Value = Program.ExeData.Onebyteload(0, 0x31A4D);
 
-            // The R marker must equal 0x6A exactly. The S and Etc markers only need to be at most
-            // 0x6A.
+            // The R, S and Etc markers must each equal 0x6A exactly.
             ncRScriptNameColor.Enabled = Program.ExeData.Onebyteload(0, 0x2CD44) == 0x6A;
-            ncSScriptNameColor.Enabled = Program.ExeData.Onebyteload(0, 0x2C30B) <= 0x6A;
-            ncEtcScriptNameColor.Enabled = Program.ExeData.Onebyteload(0, 0x31A4C) <= 0x6A;
+            ncSScriptNameColor.Enabled = Program.ExeData.Onebyteload(0, 0x2C30B) == 0x6A;
+            ncEtcScriptNameColor.Enabled = Program.ExeData.Onebyteload(0, 0x31A4C) == 0x6A;
         }
 
         /// <summary>
