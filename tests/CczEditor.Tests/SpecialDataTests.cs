@@ -57,6 +57,15 @@ namespace CczEditor.Tests
             Assert.Equal(0x400, Program.ExeData.Twobyteload(0, record + 3));
             Assert.Equal(7, B(record + 15));
             Assert.Contains("2 : 새 필살", C<TextBox>("txtSkillInfo").Text);
+
+            // In name input a unit named like a lower-numbered one stays the move's unit.
+            var unit = Program.GameData.UnitGet(5);
+            System.Array.Copy(Program.GameData.UnitGet(1), unit, 12);
+            Program.GameData.UnitSet(5, unit);
+            C<ComboBox>("cbUnit1").SelectedIndex = 5;
+            C<RadioButton>("rbtnName1").Checked = true;
+            C<Button>("btnSkillSave").PerformClick();
+            Assert.Equal(5, Program.ExeData.Twobyteload(0, record));
         }
 
         [Fact]

@@ -275,9 +275,10 @@ namespace CczEditor.Controls.DataControls
                 cbUnit1.SelectedIndex = 0x400;
                 return;
             }
-            // This is a linear search by the name in the first 12 bytes of each unit. The first
-            // match wins, so units with the same name always resolve to the lowest number. Text
+            // This is a linear search by the name in the first 12 bytes of each unit. The current
+            // selection is kept when its name matches; otherwise the first match wins. Text
             // matching no unit leaves the combo unchanged.
+            if (cbUnit1.SelectedIndex >= 0 && txtUnit1.Text == Utils.ByteToString(GameData.UnitGet(cbUnit1.SelectedIndex), 0, 12)) return;
             for (int i = 0; i < cbUnit1.Items.Count; i++)
             {
                 Byte[] s = GameData.UnitGet(i);
@@ -295,6 +296,7 @@ namespace CczEditor.Controls.DataControls
                 cbUnit2.SelectedIndex = 0x400;
                 return;
             }
+            if (cbUnit2.SelectedIndex >= 0 && txtUnit2.Text == Utils.ByteToString(GameData.UnitGet(cbUnit2.SelectedIndex), 0, 12)) return;
             for (int i = 0; i < cbUnit2.Items.Count; i++)
             {
                 Byte[] s = GameData.UnitGet(i);
@@ -312,6 +314,7 @@ namespace CczEditor.Controls.DataControls
                 cbUnit3.SelectedIndex = 0x400;
                 return;
             }
+            if (cbUnit3.SelectedIndex >= 0 && txtUnit3.Text == Utils.ByteToString(GameData.UnitGet(cbUnit3.SelectedIndex), 0, 12)) return;
             for (int i = 0; i < cbUnit3.Items.Count; i++)
             {
                 Byte[] s = GameData.UnitGet(i);
@@ -329,6 +332,7 @@ namespace CczEditor.Controls.DataControls
                 cbUnit4.SelectedIndex = 0x400;
                 return;
             }
+            if (cbUnit4.SelectedIndex >= 0 && txtUnit4.Text == Utils.ByteToString(GameData.UnitGet(cbUnit4.SelectedIndex), 0, 12)) return;
             for (int i = 0; i < cbUnit4.Items.Count; i++)
             {
                 Byte[] s = GameData.UnitGet(i);
@@ -346,6 +350,7 @@ namespace CczEditor.Controls.DataControls
                 cbUnit5.SelectedIndex = 0x400;
                 return;
             }
+            if (cbUnit5.SelectedIndex >= 0 && txtUnit5.Text == Utils.ByteToString(GameData.UnitGet(cbUnit5.SelectedIndex), 0, 12)) return;
             for (int i = 0; i < cbUnit5.Items.Count; i++)
             {
                 Byte[] s = GameData.UnitGet(i);
