@@ -50,6 +50,15 @@ namespace CczEditor.Tests
             Assert.Equal(4, Byte(Offset("Exe_Treasure_View_Offset") + 3));
             Assert.Equal(string.Format("{0:X2},새효과", effectCode), code.Items[3]);
             Assert.Contains(Utils.GetString(saved) + " 능력정화", Find<TextBox>(treasure, "txtTreasureInfo").Text);
+
+            // A cleared ratio box keeps its byte, and the rest of the save goes on.
+            Find<ListBox>(treasure, "lbListEffAtk").SelectedItem = "상태이상공격";
+            Find<ListBox>(treasure, "lbListSpcDef").SelectedItem = "금전방어";
+            Find<TextBox>(treasure, "txtSilenceRatio").Text = "";
+            Find<TextBox>(treasure, "txtPoisonRatio").Text = "25";
+            Find<TextBox>(treasure, "txtMoneyRatio").Text = "";
+            Click(treasure, "btnSave1");
+            Assert.Equal(new[] { 10, 25, 50 }, new[] { Byte(0xA0E88), Byte(0xA0E89), Byte(0xA140C) });
         }
 
         [Fact]

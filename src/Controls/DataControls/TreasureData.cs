@@ -526,16 +526,16 @@ namespace CczEditor.Controls.DataControls
             {
                 if (lbListEffAtk.SelectedItem.ToString() == "상태이상공격")
                 {
-                    // Convert.ToInt32 throws on an empty box. The byte cast keeps only the low 8
-                    // bits, so a three-digit entry of 300 is stored as 44.
-                    Program.ExeData.Onebytesave(0, 0xA0E88, (byte)Convert.ToInt32(this.txtSilenceRatio.Text));
-                    Program.ExeData.Onebytesave(0, 0xA0E89, (byte)Convert.ToInt32(this.txtPoisonRatio.Text));
-                    Program.ExeData.Onebytesave(0, 0xA0E8A, (byte)Convert.ToInt32(this.txtImmovabilityRatio.Text));
-                    Program.ExeData.Onebytesave(0, 0xA0E8B, (byte)Convert.ToInt32(this.txtConfusionRatio.Text));
-                    Program.ExeData.Onebytesave(0, 0xA0E8C, (byte)Convert.ToInt32(this.txtFirstSilence.Text));
-                    Program.ExeData.Onebytesave(0, 0xA0E8D, (byte)Convert.ToInt32(this.txtFirstPoison.Text));
-                    Program.ExeData.Onebytesave(0, 0xA0E8E, (byte)Convert.ToInt32(this.txtFirstImmovability.Text));
-                    Program.ExeData.Onebytesave(0, 0xA0E8F, (byte)Convert.ToInt32(this.txtFirstConfusion.Text));
+                    // An empty or unparsable box keeps the stored byte. The byte cast keeps only
+                    // the low 8 bits, so a three-digit entry of 300 is stored as 44.
+                    Program.ExeData.Onebytesave(0, 0xA0E88, RatioByte(this.txtSilenceRatio.Text, 0xA0E88));
+                    Program.ExeData.Onebytesave(0, 0xA0E89, RatioByte(this.txtPoisonRatio.Text, 0xA0E89));
+                    Program.ExeData.Onebytesave(0, 0xA0E8A, RatioByte(this.txtImmovabilityRatio.Text, 0xA0E8A));
+                    Program.ExeData.Onebytesave(0, 0xA0E8B, RatioByte(this.txtConfusionRatio.Text, 0xA0E8B));
+                    Program.ExeData.Onebytesave(0, 0xA0E8C, RatioByte(this.txtFirstSilence.Text, 0xA0E8C));
+                    Program.ExeData.Onebytesave(0, 0xA0E8D, RatioByte(this.txtFirstPoison.Text, 0xA0E8D));
+                    Program.ExeData.Onebytesave(0, 0xA0E8E, RatioByte(this.txtFirstImmovability.Text, 0xA0E8E));
+                    Program.ExeData.Onebytesave(0, 0xA0E8F, RatioByte(this.txtFirstConfusion.Text, 0xA0E8F));
                 }
 
                 int offset = Program.CurrentConfig.TreasureConfigs.EffAtkOffset(lbListEffAtk.SelectedIndex);
@@ -555,7 +555,7 @@ namespace CczEditor.Controls.DataControls
                 {
                     // MaxLength 5 allows values up to 99999, but only the low byte is stored. For
                     // example, 1000 is saved as 232.
-                    Program.ExeData.Onebytesave(0, 0xA140C, (byte)Convert.ToInt32(this.txtMoneyRatio.Text));
+                    Program.ExeData.Onebytesave(0, 0xA140C, RatioByte(this.txtMoneyRatio.Text, 0xA140C));
                 }
 
                 int offset = Program.CurrentConfig.TreasureConfigs.SpcDefOffset(lbListSpcDef.SelectedIndex);
@@ -1024,6 +1024,12 @@ namespace CczEditor.Controls.DataControls
             cbEffectName.SelectedIndex = ItemIndex;
         }
         #endregion
+
+        private static byte RatioByte(string text, int address)
+        {
+            int value;
+            return int.TryParse(text, out value) ? (byte)value : (byte)Program.ExeData.Onebyteload(0, address);
+        }
 
         private void btnSpcEdit_Click(object sender, EventArgs e)
         {
