@@ -118,7 +118,7 @@ namespace SampleGame
                 Name(exe, 0x8AC70 + i * 5, 4, i < 10 ? string.Format("무{0}", i) : string.Format("방{0}", i));
             }
 
-            Special2(exe);
+            SpecialSettings(exe);
             Special(exe, offsets);
             return exe;
         }

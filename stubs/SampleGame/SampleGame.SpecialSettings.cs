@@ -5,7 +5,7 @@ namespace SampleGame
 {
     public static partial class SampleGame
     {
-        static void Special2(byte[] exe)
+        static void SpecialSettings(byte[] exe)
         {
             // Damage, range, HP and MP colours: fill and edge pairs (6.1 places the range colours).
             var pairs = new[] { 16095, 24, 16093, 18, 16089, 18, 16087, 40, 16116, 24, 16114, 69, 13854, 24, 13852, 18, 13894, 30, 13892, 69,
