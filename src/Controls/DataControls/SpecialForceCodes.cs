@@ -101,209 +101,209 @@ namespace CczEditor.Controls.DataControls
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            int num3;
-            int num = 0;
+            int index;
+            int position = 0;
             // The 80-byte blocks are the non-spell effects; the 640- and 320-byte blocks hold
             // per-spell lists (see cbselect_SelectedIndexChanged).
             if (this.Length == 80)
             {
-                num3 = 0;
-                while ((num3 < this.clbListForce.Items.Count) && (num < this.Length))
+                index = 0;
+                while ((index < this.clbListForce.Items.Count) && (position < this.Length))
                 {
-                    if (this.clbListForce.GetItemChecked(num3))
+                    if (this.clbListForce.GetItemChecked(index))
                     {
-                        Program.ExeData.Onebytesave(0, this.Offset + num, (byte) num3);
-                        num++;
+                        Program.ExeData.Onebytesave(0, this.Offset + position, (byte) index);
+                        position++;
                     }
-                    num3++;
+                    index++;
                 }
-                // The end marker is written even when the loop stopped because num reached Length,
-                // so it can land at or past Offset + Length.
-                Program.ExeData.Onebytesave(0, this.Offset + num, 0xff);
-                num++;
-                num3 = 0;
-                while ((num3 < this.clbListForceCategory.Items.Count) && (num < this.Length))
+                // The end marker is written even when the loop stopped because position reached
+                // Length, so it can land at or past Offset + Length.
+                Program.ExeData.Onebytesave(0, this.Offset + position, 0xff);
+                position++;
+                index = 0;
+                while ((index < this.clbListForceCategory.Items.Count) && (position < this.Length))
                 {
-                    if (this.clbListForceCategory.GetItemChecked(num3))
+                    if (this.clbListForceCategory.GetItemChecked(index))
                     {
-                        Program.ExeData.Onebytesave(0, this.Offset + num, (byte) num3);
-                        num++;
+                        Program.ExeData.Onebytesave(0, this.Offset + position, (byte) index);
+                        position++;
                     }
-                    num3++;
+                    index++;
                 }
-                Program.ExeData.Onebytesave(0, this.Offset + num, 0xff);
-                num++;
-                num3 = 0;
-                // Each character index takes two bytes, so num can pass Length by one before the
-                // loop stops.
-                while ((num3 < this.clbListUnit.Items.Count) && (num < this.Length))
+                Program.ExeData.Onebytesave(0, this.Offset + position, 0xff);
+                position++;
+                index = 0;
+                // Each character index takes two bytes, so position can pass Length by one before
+                // the loop stops.
+                while ((index < this.clbListUnit.Items.Count) && (position < this.Length))
                 {
-                    if (this.clbListUnit.GetItemChecked(num3))
+                    if (this.clbListUnit.GetItemChecked(index))
                     {
-                        Program.ExeData.Twobytesave(0, this.Offset + num, (ushort) num3);
-                        num += 2;
+                        Program.ExeData.Twobytesave(0, this.Offset + position, index);
+                        position += 2;
                     }
-                    num3++;
+                    index++;
                 }
                 // Characters end with a two-byte 0xFFFF, not a single 0xFF like the two lists
                 // above.
-                Program.ExeData.Twobytesave(0, this.Offset + num, ushort.MaxValue);
-                num += 2;
+                Program.ExeData.Twobytesave(0, this.Offset + position, ushort.MaxValue);
+                position += 2;
                 // Fills the rest of the block with 0xFF so that leftover bytes from a longer
                 // earlier list are not read back.
-                while (num < this.Length)
+                while (position < this.Length)
                 {
-                    Program.ExeData.Onebytesave(0, this.Offset + num, 0xff);
-                    num++;
+                    Program.ExeData.Onebytesave(0, this.Offset + position, 0xff);
+                    position++;
                 }
             }
             else
             {
-                num3 = 0;
-                while (num3 < this.lbListMagic.Items.Count)
+                index = 0;
+                while (index < this.lbListMagic.Items.Count)
                 {
-                    int num4;
-                    // num2 is where this spell's row starts in Order. Each row is laid out as
+                    int item;
+                    // rowStart is where this spell's row starts in Order. Each row is laid out as
                     // [unit types | type groups | characters]. For example, with 60 unit types, 20
                     // groups and 1024 characters, spell 3 starts at 3 * 1104 = 3312.
-                    int num2 = (this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count;
-                    num2 *= num3;
+                    int rowStart = (this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count;
+                    rowStart *= index;
                     // The spell shown on screen is written from the check boxes, and its Order row
                     // is refreshed along the way. Every other spell is written from its saved
                     // Order row.
-                    if (num3 == this.lbListMagic.SelectedIndex)
+                    if (index == this.lbListMagic.SelectedIndex)
                     {
                         // A spell with nothing ticked writes no record at all, not even its index,
                         // so it simply has no entry.
                         if ((this.clbListForce.CheckedItems.Count != 0) || (this.clbListForceCategory.CheckedItems.Count != 0) || (this.clbListUnit.CheckedItems.Count != 0))
                         {
-                            Program.ExeData.Onebytesave(0, this.Offset + num, (byte) num3);
-                            num++;
-                            num4 = 0;
-                            while ((num4 < this.clbListForce.Items.Count) && (num < this.Length))
+                            Program.ExeData.Onebytesave(0, this.Offset + position, (byte) index);
+                            position++;
+                            item = 0;
+                            while ((item < this.clbListForce.Items.Count) && (position < this.Length))
                             {
-                                int num5 = 0;
-                                if (this.clbListForce.GetItemChecked(num4))
+                                int mark = 0;
+                                if (this.clbListForce.GetItemChecked(item))
                                 {
-                                    Program.ExeData.Onebytesave(0, this.Offset + num, (byte) num4);
-                                    num++;
-                                    num5 = 0xff;
+                                    Program.ExeData.Onebytesave(0, this.Offset + position, (byte) item);
+                                    position++;
+                                    mark = 0xff;
                                 }
-                                this.Order[num2 + num4] = (byte) num5;
-                                num4++;
+                                this.Order[rowStart + item] = (byte) mark;
+                                item++;
                             }
-                            Program.ExeData.Onebytesave(0, this.Offset + num, 0xff);
-                            num++;
-                            num4 = 0;
-                            while ((num4 < this.clbListForceCategory.Items.Count) && (num < this.Length))
+                            Program.ExeData.Onebytesave(0, this.Offset + position, 0xff);
+                            position++;
+                            item = 0;
+                            while ((item < this.clbListForceCategory.Items.Count) && (position < this.Length))
                             {
-                                int num8 = 0;
-                                if (this.clbListForceCategory.GetItemChecked(num4))
+                                int mark = 0;
+                                if (this.clbListForceCategory.GetItemChecked(item))
                                 {
-                                    Program.ExeData.Onebytesave(0, this.Offset + num, (byte) num4);
-                                    num++;
-                                    num8 = 0xff;
+                                    Program.ExeData.Onebytesave(0, this.Offset + position, (byte) item);
+                                    position++;
+                                    mark = 0xff;
                                 }
-                                this.Order[(num2 + this.clbListForce.Items.Count) + num4] = (byte) num8;
-                                num4++;
+                                this.Order[(rowStart + this.clbListForce.Items.Count) + item] = (byte) mark;
+                                item++;
                             }
-                            Program.ExeData.Onebytesave(0, this.Offset + num, 0xff);
-                            num++;
-                            num4 = 0;
-                            while ((num4 < this.clbListUnit.Items.Count) && (num < this.Length))
+                            Program.ExeData.Onebytesave(0, this.Offset + position, 0xff);
+                            position++;
+                            item = 0;
+                            while ((item < this.clbListUnit.Items.Count) && (position < this.Length))
                             {
-                                int num7 = 0;
-                                if (this.clbListUnit.GetItemChecked(num4))
+                                int mark = 0;
+                                if (this.clbListUnit.GetItemChecked(item))
                                 {
-                                    Program.ExeData.Twobytesave(0, this.Offset + num, (ushort) num4);
-                                    num += 2;
-                                    num7 = 0xff;
+                                    Program.ExeData.Twobytesave(0, this.Offset + position, item);
+                                    position += 2;
+                                    mark = 0xff;
                                 }
-                                this.Order[((num2 + this.clbListForce.Items.Count) + this.clbListForceCategory.Items.Count) + num4] = (byte) num7;
-                                num4++;
+                                this.Order[((rowStart + this.clbListForce.Items.Count) + this.clbListForceCategory.Items.Count) + item] = (byte) mark;
+                                item++;
                             }
-                            Program.ExeData.Twobytesave(0, this.Offset + num, ushort.MaxValue);
-                            num += 2;
+                            Program.ExeData.Twobytesave(0, this.Offset + position, ushort.MaxValue);
+                            position += 2;
                         }
                     }
                     else
                     {
                         // This loop only checks whether the row has any entry. It writes the spell
-                        // index once and then jumps num4 to the end so the loop exits.
-                        int num6 = 0;
-                        num4 = 0;
-                        while ((num4 < ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count)) && (num < this.Length))
+                        // index once and then jumps item to the end so the loop exits.
+                        int records = 0;
+                        item = 0;
+                        while ((item < ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count)) && (position < this.Length))
                         {
-                            if (this.Order[num2 + num4] == 0xff)
+                            if (this.Order[rowStart + item] == 0xff)
                             {
-                                Program.ExeData.Onebytesave(0, this.Offset + num, (byte) num3);
-                                num++;
-                                num6++;
-                                num4 = (this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count;
+                                Program.ExeData.Onebytesave(0, this.Offset + position, (byte) index);
+                                position++;
+                                records++;
+                                item = (this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count;
                             }
-                            num4++;
+                            item++;
                         }
-                        if (num6 != 0)
+                        if (records != 0)
                         {
-                            num4 = 0;
-                            while ((num4 < this.clbListForce.Items.Count) && (num < this.Length))
+                            item = 0;
+                            while ((item < this.clbListForce.Items.Count) && (position < this.Length))
                             {
-                                // num2 moves forward with num4, so Order[num2] walks the row in
-                                // step with the list index.
-                                if (this.Order[num2] == 0xff)
+                                // rowStart moves forward with item, so Order[rowStart] walks the row
+                                // in step with the list index.
+                                if (this.Order[rowStart] == 0xff)
                                 {
-                                    Program.ExeData.Onebytesave(0, this.Offset + num, (byte) num4);
-                                    num++;
+                                    Program.ExeData.Onebytesave(0, this.Offset + position, (byte) item);
+                                    position++;
                                 }
-                                num4++;
-                                num2++;
+                                item++;
+                                rowStart++;
                             }
-                            Program.ExeData.Onebytesave(0, this.Offset + num, 0xff);
-                            num++;
-                            num4 = 0;
-                            while ((num4 < this.clbListForceCategory.Items.Count) && (num < this.Length))
+                            Program.ExeData.Onebytesave(0, this.Offset + position, 0xff);
+                            position++;
+                            item = 0;
+                            while ((item < this.clbListForceCategory.Items.Count) && (position < this.Length))
                             {
-                                if (this.Order[num2] == 0xff)
+                                if (this.Order[rowStart] == 0xff)
                                 {
-                                    Program.ExeData.Onebytesave(0, this.Offset + num, (byte) num4);
-                                    num++;
+                                    Program.ExeData.Onebytesave(0, this.Offset + position, (byte) item);
+                                    position++;
                                 }
-                                num4++;
-                                num2++;
+                                item++;
+                                rowStart++;
                             }
-                            Program.ExeData.Onebytesave(0, this.Offset + num, 0xff);
-                            num++;
-                            num4 = 0;
-                            while ((num4 < this.clbListUnit.Items.Count) && (num < this.Length))
+                            Program.ExeData.Onebytesave(0, this.Offset + position, 0xff);
+                            position++;
+                            item = 0;
+                            while ((item < this.clbListUnit.Items.Count) && (position < this.Length))
                             {
-                                if (this.Order[num2] == 0xff)
+                                if (this.Order[rowStart] == 0xff)
                                 {
-                                    Program.ExeData.Twobytesave(0, this.Offset + num, (ushort) num4);
-                                    num += 2;
+                                    Program.ExeData.Twobytesave(0, this.Offset + position, item);
+                                    position += 2;
                                 }
-                                num4++;
-                                num2++;
+                                item++;
+                                rowStart++;
                             }
-                            Program.ExeData.Twobytesave(0, this.Offset + num, ushort.MaxValue);
-                            num += 2;
+                            Program.ExeData.Twobytesave(0, this.Offset + position, ushort.MaxValue);
+                            position += 2;
                         }
                     }
-                    num3++;
+                    index++;
                 }
                 // This 0xFF closes the list of spell records. The reader stops at a 0xFF found
                 // where a spell index is expected.
-                Program.ExeData.Onebytesave(0, this.Offset + num, 0xff);
-                num++;
-                for (num3 = num; num3 < this.Length; num3++)
+                Program.ExeData.Onebytesave(0, this.Offset + position, 0xff);
+                position++;
+                for (index = position; index < this.Length; index++)
                 {
-                    Program.ExeData.Onebytesave(0, this.Offset + num3, 0xff);
+                    Program.ExeData.Onebytesave(0, this.Offset + index, 0xff);
                 }
             }
         }
 
         private void cbselect_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int selectedIndex;
+            int address;
             this.btnInitializeForce_Click(sender, e);
             this.btnInitializeForceCategory_Click(sender, e);
             this.btnInitializeUnit_Click(sender, e);
@@ -330,33 +330,33 @@ namespace CczEditor.Controls.DataControls
             {
                 // Reading stops only at 0xFF markers, not at Offset + Length. Indices beyond the
                 // list sizes are skipped instead of being ticked.
-                for (selectedIndex = this.Offset; Program.ExeData.Onebyteload(0, selectedIndex) != 0xff; selectedIndex++)
+                for (address = this.Offset; Program.ExeData.Onebyteload(0, address) != 0xff; address++)
                 {
-                    int n = Program.ExeData.Onebyteload(0, selectedIndex);
-                    if (n < this.clbListForce.Items.Count)
+                    int force = Program.ExeData.Onebyteload(0, address);
+                    if (force < this.clbListForce.Items.Count)
                     {
-                        this.clbListForce.SetItemChecked(n, true);
+                        this.clbListForce.SetItemChecked(force, true);
                     }
                 }
-                selectedIndex++;
-                while (Program.ExeData.Onebyteload(0, selectedIndex) != 0xff)
+                address++;
+                while (Program.ExeData.Onebyteload(0, address) != 0xff)
                 {
-                    int num4 = Program.ExeData.Onebyteload(0, selectedIndex);
-                    if (num4 < this.clbListForceCategory.Items.Count)
+                    int category = Program.ExeData.Onebyteload(0, address);
+                    if (category < this.clbListForceCategory.Items.Count)
                     {
-                        this.clbListForceCategory.SetItemChecked(num4, true);
+                        this.clbListForceCategory.SetItemChecked(category, true);
                     }
-                    selectedIndex++;
+                    address++;
                 }
-                selectedIndex++;
-                while (Program.ExeData.Twobyteload(0, selectedIndex) != 0xffff)
+                address++;
+                while (Program.ExeData.Twobyteload(0, address) != 0xffff)
                 {
-                    int num5 = Program.ExeData.Twobyteload(0, selectedIndex);
-                    if (num5 < this.clbListUnit.Items.Count)
+                    int unit = Program.ExeData.Twobyteload(0, address);
+                    if (unit < this.clbListUnit.Items.Count)
                     {
-                        this.clbListUnit.SetItemChecked(num5, true);
+                        this.clbListUnit.SetItemChecked(unit, true);
                     }
-                    selectedIndex += 2;
+                    address += 2;
                 }
                 this.Length_Limit(this.clbListForce.CheckedItems.Count, this.clbListForceCategory.CheckedItems.Count, this.clbListUnit.CheckedItems.Count);
             }
@@ -364,40 +364,40 @@ namespace CczEditor.Controls.DataControls
             {
                 // Order is cleared before it is rebuilt, so marks left from the previously
                 // selected effect do not carry over.
-                for (selectedIndex = 0; selectedIndex < this.Order.Length; selectedIndex++)
+                for (address = 0; address < this.Order.Length; address++)
                 {
-                    this.Order[selectedIndex] = 0;
+                    this.Order[address] = 0;
                 }
-                // Each pass of this for loop also adds 2 to selectedIndex. After a record's
-                // closing 0xFFFF, selectedIndex still points at that terminator, so adding 2 lands
+                // Each pass of this for loop also adds 2 to address. After a record's
+                // closing 0xFFFF, address still points at that terminator, so adding 2 lands
                 // on the next record's spell index.
-                for (selectedIndex = this.Offset; selectedIndex < (this.Offset + this.Length); selectedIndex += 2)
+                for (address = this.Offset; address < (this.Offset + this.Length); address += 2)
                 {
-                    if (Program.ExeData.Onebyteload(0, selectedIndex) == 0xff)
+                    if (Program.ExeData.Onebyteload(0, address) == 0xff)
                     {
-                        selectedIndex = this.Offset + this.Length;
+                        address = this.Offset + this.Length;
                     }
                     else
                     {
                         // The spell index read from the executable picks the Order row. Index
                         // values are not checked against the row size here, unlike in the 80-byte
                         // reader.
-                        int num6 = Program.ExeData.Onebyteload(0, selectedIndex) * ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count);
-                        for (selectedIndex++; Program.ExeData.Onebyteload(0, selectedIndex) != 0xff; selectedIndex++)
+                        int rowStart = Program.ExeData.Onebyteload(0, address) * ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count);
+                        for (address++; Program.ExeData.Onebyteload(0, address) != 0xff; address++)
                         {
-                            this.Order[num6 + Program.ExeData.Onebyteload(0, selectedIndex)] = 0xff;
+                            this.Order[rowStart + Program.ExeData.Onebyteload(0, address)] = 0xff;
                         }
-                        selectedIndex++;
-                        while (Program.ExeData.Onebyteload(0, selectedIndex) != 0xff)
+                        address++;
+                        while (Program.ExeData.Onebyteload(0, address) != 0xff)
                         {
-                            this.Order[(num6 + this.clbListForce.Items.Count) + Program.ExeData.Onebyteload(0, selectedIndex)] = 0xff;
-                            selectedIndex++;
+                            this.Order[(rowStart + this.clbListForce.Items.Count) + Program.ExeData.Onebyteload(0, address)] = 0xff;
+                            address++;
                         }
-                        selectedIndex++;
-                        while (Program.ExeData.Twobyteload(0, selectedIndex) != 0xffff)
+                        address++;
+                        while (Program.ExeData.Twobyteload(0, address) != 0xffff)
                         {
-                            this.Order[((num6 + this.clbListForce.Items.Count) + this.clbListForceCategory.Items.Count) + Program.ExeData.Twobyteload(0, selectedIndex)] = 0xff;
-                            selectedIndex += 2;
+                            this.Order[((rowStart + this.clbListForce.Items.Count) + this.clbListForceCategory.Items.Count) + Program.ExeData.Twobyteload(0, address)] = 0xff;
+                            address += 2;
                         }
                     }
                 }
@@ -409,7 +409,6 @@ namespace CczEditor.Controls.DataControls
 
         private void clbListForce_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            CheckedListBox box = sender as CheckedListBox;
             int checkedItemCount = this.clbListForce.CheckedItems.Count;
             // ItemCheck fires before CheckedItems is updated, so the pending change is added or
             // removed here by hand to keep the count current.
@@ -419,7 +418,6 @@ namespace CczEditor.Controls.DataControls
 
         private void clbListForceCategory_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            CheckedListBox box = sender as CheckedListBox;
             int checkedItemCount = this.clbListForceCategory.CheckedItems.Count;
             checkedItemCount = (e.NewValue == CheckState.Checked) ? (checkedItemCount + 1) : (checkedItemCount - 1);
             this.Length_Limit(this.clbListForce.CheckedItems.Count, checkedItemCount, this.clbListUnit.CheckedItems.Count);
@@ -427,7 +425,6 @@ namespace CczEditor.Controls.DataControls
 
         private void clbListUnit_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            CheckedListBox box = sender as CheckedListBox;
             int checkedItemCount = this.clbListUnit.CheckedItems.Count;
             checkedItemCount = (e.NewValue == CheckState.Checked) ? (checkedItemCount + 1) : (checkedItemCount - 1);
             this.Length_Limit(this.clbListForce.CheckedItems.Count, this.clbListForceCategory.CheckedItems.Count, checkedItemCount);
@@ -638,56 +635,56 @@ namespace CczEditor.Controls.DataControls
         /// </summary>
         private void Length_Limit(int force, int forcecategory, int unit)
         {
-            int num6;
-            int num = 0;
+            int item;
+            int bytes = 0;
             if (this.Length == 80)
             {
                 // Each list adds its entries plus one terminator. For example, 2 unit types, 1
                 // group and 3 characters give (2+1) + (1+1) + (3+1)*2 = 13 bytes.
-                num += ((force + 1) + (forcecategory + 1)) + ((unit + 1) * 2);
+                bytes += ((force + 1) + (forcecategory + 1)) + ((unit + 1) * 2);
             }
             else
             {
                 // Counts the single 0xFF that ends the whole spell list.
-                num++;
+                bytes++;
                 for (int i = 0; i < this.lbListMagic.Items.Count; i++)
                 {
-                    int num2;
+                    int entry;
                     if (this.lbListMagic.SelectedIndex == i)
                     {
                         // The spell index, the two one-byte terminators and the two-byte character
                         // entries. The 0xFFFF terminator is not counted here, while other spells
                         // get it through the 5 below.
-                        num += ((1 + (force + 1)) + (forcecategory + 1)) + (unit * 2);
+                        bytes += ((1 + (force + 1)) + (forcecategory + 1)) + (unit * 2);
                         continue;
                     }
                     int index = i * ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count);
-                    for (num2 = 0; num2 < ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count); num2++)
+                    for (entry = 0; entry < ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count); entry++)
                     {
-                        if (this.Order[index + num2] == 0xff)
+                        if (this.Order[index + entry] == 0xff)
                         {
                             // A spell with any entry costs 5 bytes of overhead: its index, two
-                            // 0xFF markers and the 0xFFFF terminator. Setting num2 to the row size
+                            // 0xFF markers and the 0xFFFF terminator. Setting entry to the row size
                             // stops the search after the first hit.
-                            num += 5;
-                            num2 = (this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count;
+                            bytes += 5;
+                            entry = (this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count;
                         }
                     }
-                    for (num6 = 0; num6 < this.clbListForce.Items.Count; num6++)
+                    for (item = 0; item < this.clbListForce.Items.Count; item++)
                     {
-                        num += (this.Order[index] == 0xff) ? 1 : 0;
+                        bytes += (this.Order[index] == 0xff) ? 1 : 0;
                         index++;
                     }
-                    for (num6 = 0; num6 < this.clbListForceCategory.Items.Count; num6++)
+                    for (item = 0; item < this.clbListForceCategory.Items.Count; item++)
                     {
-                        num += (this.Order[index] == 0xff) ? 1 : 0;
+                        bytes += (this.Order[index] == 0xff) ? 1 : 0;
                         index++;
                     }
-                    for (num6 = 0; num6 < this.clbListUnit.Items.Count; num6++)
+                    for (item = 0; item < this.clbListUnit.Items.Count; item++)
                     {
                         // Character entries take two bytes each, to match Twobytesave in
                         // btnSave_Click.
-                        num += (this.Order[index] == 0xff) ? 2 : 0;
+                        bytes += (this.Order[index] == 0xff) ? 2 : 0;
                         index++;
                     }
                 }
@@ -699,7 +696,7 @@ namespace CczEditor.Controls.DataControls
             // being built in the constructor.
             if (this.TopLevelControl != null)
             {
-                this.TopLevelControl.Text = string.Format("특수코드설정 - {2} ( {0} / {1} bytes )", num, this.Length, this.cbselect.SelectedItem.ToString());
+                this.TopLevelControl.Text = string.Format("특수코드설정 - {2} ( {0} / {1} bytes )", bytes, this.Length, this.cbselect.SelectedItem.ToString());
             }
         }
 
@@ -709,18 +706,18 @@ namespace CczEditor.Controls.DataControls
             // read.
             if ((this.lbListMagic.SelectedIndex >= 0) && (this.lbListMagic.SelectedIndex < this.lbListMagic.Items.Count))
             {
-                int num = ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count) * this.lbListMagic.SelectedIndex;
+                int rowStart = ((this.clbListForce.Items.Count + this.clbListForceCategory.Items.Count) + this.clbListUnit.Items.Count) * this.lbListMagic.SelectedIndex;
                 for (int i = 0; i < this.clbListForce.Items.Count; i++)
                 {
-                    this.clbListForce.SetItemChecked(i, this.Order[num + i] == 0xff);
+                    this.clbListForce.SetItemChecked(i, this.Order[rowStart + i] == 0xff);
                 }
                 for (int j = 0; j < this.clbListForceCategory.Items.Count; j++)
                 {
-                    this.clbListForceCategory.SetItemChecked(j, this.Order[(num + this.clbListForce.Items.Count) + j] == 0xff);
+                    this.clbListForceCategory.SetItemChecked(j, this.Order[(rowStart + this.clbListForce.Items.Count) + j] == 0xff);
                 }
                 for (int k = 0; k < this.clbListUnit.Items.Count; k++)
                 {
-                    this.clbListUnit.SetItemChecked(k, this.Order[((num + this.clbListForce.Items.Count) + this.clbListForceCategory.Items.Count) + k] == 0xff);
+                    this.clbListUnit.SetItemChecked(k, this.Order[((rowStart + this.clbListForce.Items.Count) + this.clbListForceCategory.Items.Count) + k] == 0xff);
                 }
             }
             this.Length_Limit(this.clbListForce.CheckedItems.Count, this.clbListForceCategory.CheckedItems.Count, this.clbListUnit.CheckedItems.Count);
