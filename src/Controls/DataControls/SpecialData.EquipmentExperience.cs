@@ -41,45 +41,45 @@ namespace CczEditor.Controls.DataControls
                 // 37008 puts 144 in both bytes.
                 if (this.Six_One)
                 {
-                    Program.ExeData.Twobytesave(0, 149089, (ushort)(this.cbGetAIExp.Checked ? 37008 : 1003));
+                    Program.ExeData.Twobytesave(0, 149089, this.cbGetAIExp.Checked ? 37008 : 1003);
                 }
                 else
                 {
-                    Program.ExeData.Twobytesave(0, 149089, (ushort)(this.cbGetAIExp.Checked ? 2420 : 37008));
-                    Program.ExeData.Twobytesave(0, 149098, (ushort)(this.cbGetAIExp.Checked ? 37008 : 2027));
+                    Program.ExeData.Twobytesave(0, 149089, this.cbGetAIExp.Checked ? 2420 : 37008);
+                    Program.ExeData.Twobytesave(0, 149098, this.cbGetAIExp.Checked ? 37008 : 2027);
                 }
             }
             // These three extra offsets exist only when Seven_Pro is set. Checked writes 144 in
             // both bytes of each.
             if (this.cbGetAIExp2.Enabled && this.Seven_Pro)
             {
-                Program.ExeData.Twobytesave(0, 1285047, (ushort)(this.cbGetAIExp2.Checked ? 37008 : 884));
-                Program.ExeData.Twobytesave(0, 1285074, (ushort)(this.cbGetAIExp2.Checked ? 37008 : 884));
-                Program.ExeData.Twobytesave(0, 1285096, (ushort)(this.cbGetAIExp2.Checked ? 37008 : 885));
+                Program.ExeData.Twobytesave(0, 1285047, this.cbGetAIExp2.Checked ? 37008 : 884);
+                Program.ExeData.Twobytesave(0, 1285074, this.cbGetAIExp2.Checked ? 37008 : 884);
+                Program.ExeData.Twobytesave(0, 1285096, this.cbGetAIExp2.Checked ? 37008 : 885);
             }
             if (this.Six_One)
             {
                 // In this layout the AI level cap is stored relative to the byte at 26865. A cap
                 // of 60 with a base of 10 stores 50. A value below the base gives a negative
                 // decimal, and the decimal-to-byte cast then throws OverflowException.
-                int num = Program.ExeData.Onebyteload(0, 26865);
+                int baseLevel = Program.ExeData.Onebyteload(0, 26865);
                 if (this.ncAIMaxLv1.Enabled)
                 {
                     // Each cap is written to two offsets with the same value. The loader's check
                     // expects the two copies to agree.
-                    Program.ExeData.Onebytesave(0, 29618, (byte)(this.ncAIMaxLv1.Value - num));
+                    Program.ExeData.Onebytesave(0, 29618, (byte)(this.ncAIMaxLv1.Value - baseLevel));
                 }
                 if (this.ncAIMaxLv1.Enabled)
                 {
-                    Program.ExeData.Onebytesave(0, 29620, (byte)(this.ncAIMaxLv1.Value - num));
+                    Program.ExeData.Onebytesave(0, 29620, (byte)(this.ncAIMaxLv1.Value - baseLevel));
                 }
                 if (this.ncAIMaxLv2.Enabled)
                 {
-                    Program.ExeData.Onebytesave(0, 29639, (byte)(this.ncAIMaxLv2.Value - num));
+                    Program.ExeData.Onebytesave(0, 29639, (byte)(this.ncAIMaxLv2.Value - baseLevel));
                 }
                 if (this.ncAIMaxLv2.Enabled)
                 {
-                    Program.ExeData.Onebytesave(0, 29641, (byte)(this.ncAIMaxLv2.Value - num));
+                    Program.ExeData.Onebytesave(0, 29641, (byte)(this.ncAIMaxLv2.Value - baseLevel));
                 }
             }
             else
@@ -100,11 +100,11 @@ namespace CczEditor.Controls.DataControls
             }
             if (this.ncMagEnemyExp.Enabled)
             {
-                decimal num2 = this.ncMagEnemyExp.Value;
+                decimal magicWord = this.ncMagEnemyExp.Value;
                 // Multiplier 2 becomes 57809, and 1 becomes 37008 (144 in both bytes). Any other
                 // value is written unchanged as a two-byte word.
-                num2 = ((num2 == 2M) ? 57809M : ((num2 == 1) ? 37008M : num2));
-                Program.ExeData.Twobytesave(0, 132255, (ushort)num2);
+                magicWord = ((magicWord == 2M) ? 57809M : ((magicWord == 1) ? 37008M : magicWord));
+                Program.ExeData.Twobytesave(0, 132255, (ushort)magicWord);
             }
             if (this.ncWeatherMagExp.Enabled)
             {
@@ -125,15 +125,15 @@ namespace CczEditor.Controls.DataControls
             }
             if (this.ncMatchExpB1.Enabled)
             {
-                decimal num3 = this.ncMatchExpB1.Value;
+                decimal matchCode = this.ncMatchExpB1.Value;
                 // Multipliers 8, 4, 2 and 1 become 197, 133, 69 and 5, so each doubling adds 64,
                 // and 0 becomes 37 (0x25), as SpcExp_Edit reads it. Any other value becomes 255.
-                num3 = ((num3 == 8M) ? 197M : ((num3 == 4M) ? 133M : ((num3 == 2M) ? 69M : ((num3 == 1) ? 5M : ((num3 == 0) ? 37M : 255M)))));
+                matchCode = ((matchCode == 8M) ? 197M : ((matchCode == 4M) ? 133M : ((matchCode == 2M) ? 69M : ((matchCode == 1) ? 5M : ((matchCode == 0) ? 37M : 255M)))));
                 // 255 marks a multiplier with no mapping, so nothing is written. For example, 3
                 // leaves the byte at 295654 as it was.
-                if (num3 != 255M)
+                if (matchCode != 255M)
                 {
-                    Program.ExeData.Onebytesave(0, 295654, (byte)num3);
+                    Program.ExeData.Onebytesave(0, 295654, (byte)matchCode);
                 }
             }
             if (this.ncMatchMinExp.Enabled)
@@ -151,15 +151,15 @@ namespace CczEditor.Controls.DataControls
             }
             if (this.ncMatchExpB2.Enabled)
             {
-                int num4 = 0;
+                int exponent = 0;
                 // ncMatchExpB2 is stored as an exponent: the loop counts doublings until i reaches
                 // the value, which rounds up to a power of two. For example, 8 stores 3, 5 also
                 // stores 3, and 1 or 0 stores 0.
                 for (int i = 1; i < this.ncMatchExpB2.Value; i *= 2)
                 {
-                    num4++;
+                    exponent++;
                 }
-                Program.ExeData.Onebytesave(0, 295687, (byte)num4);
+                Program.ExeData.Onebytesave(0, 295687, (byte)exponent);
             }
         }
 
@@ -502,39 +502,39 @@ namespace CczEditor.Controls.DataControls
             Program.ExeData.Onebytesave(0, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(4), (byte)this.ncMagicAtk.Value);
             Program.ExeData.Onebytesave(0, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(5), (byte)this.ncWeatherMagic.Value);
             Program.ExeData.Onebytesave(0, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(6), (byte)this.ncMagicDef.Value);
-            byte[] array = Program.ExeData.Dataload(1, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(7));
+            byte[] buffer = Program.ExeData.Dataload(1, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(7));
             // A disabled box writes back the byte it just read, so an unrecognised value is
             // preserved.
-            array[0] = (this.cbbAtkLevel.Enabled ? (this.cbbAtkLevel.Checked ? (byte)73 : (byte)144) : array[0]);
-            Program.ExeData.Datasave(1, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(7), array);
-            array = Program.ExeData.Dataload(1, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(8));
-            array[0] = (this.cbbCritical.Enabled ? (this.cbbCritical.Checked ? (byte)65 : (byte)144) : array[0]);
-            Program.ExeData.Datasave(1, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(8), array);
-            array = Program.ExeData.Dataload(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(9));
-            array[0] = (this.cbbDefLevel.Enabled ? (this.cbbDefLevel.Checked ? byte.MaxValue : (byte)144) : array[0]);
-            array[1] = (this.cbbDefLevel.Enabled ? (this.cbbDefLevel.Checked ? (byte)77 : (byte)144) : array[1]);
-            array[2] = (this.cbbDefLevel.Enabled ? (this.cbbDefLevel.Checked ? (byte)244 : (byte)144) : array[2]);
-            Program.ExeData.Datasave(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(9), array);
-            array = Program.ExeData.Dataload(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(10));
-            array[0] = (this.cbbMagicAtkLevel.Enabled ? (this.cbbMagicAtkLevel.Checked ? byte.MaxValue : (byte)144) : array[0]);
-            array[1] = (this.cbbMagicAtkLevel.Enabled ? (this.cbbMagicAtkLevel.Checked ? (byte)77 : (byte)144) : array[1]);
-            array[2] = (this.cbbMagicAtkLevel.Enabled ? (this.cbbMagicAtkLevel.Checked ? (byte)244 : (byte)144) : array[2]);
-            Program.ExeData.Datasave(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(10), array);
-            array = Program.ExeData.Dataload(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(11));
-            array[0] = (this.cbbMagicDefLevel.Enabled ? (this.cbbMagicDefLevel.Checked ? byte.MaxValue : (byte)144) : array[0]);
-            array[1] = (this.cbbMagicDefLevel.Enabled ? (this.cbbMagicDefLevel.Checked ? (byte)77 : (byte)144) : array[1]);
-            array[2] = (this.cbbMagicDefLevel.Enabled ? (this.cbbMagicDefLevel.Checked ? (byte)244 : (byte)144) : array[2]);
-            Program.ExeData.Datasave(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(11), array);
-            array = Program.ExeData.Dataload(2, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(12));
+            buffer[0] = (this.cbbAtkLevel.Enabled ? (this.cbbAtkLevel.Checked ? (byte)73 : (byte)144) : buffer[0]);
+            Program.ExeData.Datasave(1, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(7), buffer);
+            buffer = Program.ExeData.Dataload(1, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(8));
+            buffer[0] = (this.cbbCritical.Enabled ? (this.cbbCritical.Checked ? (byte)65 : (byte)144) : buffer[0]);
+            Program.ExeData.Datasave(1, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(8), buffer);
+            buffer = Program.ExeData.Dataload(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(9));
+            buffer[0] = (this.cbbDefLevel.Enabled ? (this.cbbDefLevel.Checked ? byte.MaxValue : (byte)144) : buffer[0]);
+            buffer[1] = (this.cbbDefLevel.Enabled ? (this.cbbDefLevel.Checked ? (byte)77 : (byte)144) : buffer[1]);
+            buffer[2] = (this.cbbDefLevel.Enabled ? (this.cbbDefLevel.Checked ? (byte)244 : (byte)144) : buffer[2]);
+            Program.ExeData.Datasave(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(9), buffer);
+            buffer = Program.ExeData.Dataload(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(10));
+            buffer[0] = (this.cbbMagicAtkLevel.Enabled ? (this.cbbMagicAtkLevel.Checked ? byte.MaxValue : (byte)144) : buffer[0]);
+            buffer[1] = (this.cbbMagicAtkLevel.Enabled ? (this.cbbMagicAtkLevel.Checked ? (byte)77 : (byte)144) : buffer[1]);
+            buffer[2] = (this.cbbMagicAtkLevel.Enabled ? (this.cbbMagicAtkLevel.Checked ? (byte)244 : (byte)144) : buffer[2]);
+            Program.ExeData.Datasave(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(10), buffer);
+            buffer = Program.ExeData.Dataload(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(11));
+            buffer[0] = (this.cbbMagicDefLevel.Enabled ? (this.cbbMagicDefLevel.Checked ? byte.MaxValue : (byte)144) : buffer[0]);
+            buffer[1] = (this.cbbMagicDefLevel.Enabled ? (this.cbbMagicDefLevel.Checked ? (byte)77 : (byte)144) : buffer[1]);
+            buffer[2] = (this.cbbMagicDefLevel.Enabled ? (this.cbbMagicDefLevel.Checked ? (byte)244 : (byte)144) : buffer[2]);
+            Program.ExeData.Datasave(3, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(11), buffer);
+            buffer = Program.ExeData.Dataload(2, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(12));
             // Only the first byte changes between the two states. The second byte is written back
             // with the value the loader required.
-            array[0] = (this.cbbAtkMagicExp.Enabled ? (this.cbbAtkMagicExp.Checked ? (byte)118 : (byte)116) : array[0]);
-            array[1] = (this.cbbAtkMagicExp.Enabled ? (this.cbbAtkMagicExp.Checked ? (byte)5 : (byte)5) : array[1]);
-            Program.ExeData.Datasave(2, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(12), array);
-            array = Program.ExeData.Dataload(2, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(13));
-            array[0] = (this.cbbMagicAtkExp.Enabled ? (this.cbbMagicAtkExp.Checked ? (byte)118 : (byte)116) : array[0]);
-            array[1] = (this.cbbMagicAtkExp.Enabled ? (this.cbbMagicAtkExp.Checked ? (byte)10 : (byte)10) : array[1]);
-            Program.ExeData.Datasave(2, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(13), array);
+            buffer[0] = (this.cbbAtkMagicExp.Enabled ? (this.cbbAtkMagicExp.Checked ? (byte)118 : (byte)116) : buffer[0]);
+            buffer[1] = (this.cbbAtkMagicExp.Enabled ? (this.cbbAtkMagicExp.Checked ? (byte)5 : (byte)5) : buffer[1]);
+            Program.ExeData.Datasave(2, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(12), buffer);
+            buffer = Program.ExeData.Dataload(2, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(13));
+            buffer[0] = (this.cbbMagicAtkExp.Enabled ? (this.cbbMagicAtkExp.Checked ? (byte)118 : (byte)116) : buffer[0]);
+            buffer[1] = (this.cbbMagicAtkExp.Enabled ? (this.cbbMagicAtkExp.Checked ? (byte)10 : (byte)10) : buffer[1]);
+            Program.ExeData.Datasave(2, Program.CurrentConfig.SpecialConfigs.EquipmentExpOffset(13), buffer);
         }
 
         /// <summary>

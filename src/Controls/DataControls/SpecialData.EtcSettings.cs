@@ -399,22 +399,22 @@ namespace CczEditor.Controls.DataControls
         {
             // Both offsets must share a state: both checked or both unchecked. A mixed or unknown
             // pair disables the box.
-            cbHeroClick.Checked = (Program.ExeData.Twobyteload(0, 167847) == (ushort)0x9090 && Program.ExeData.Twobyteload(0, 168902) == (ushort)0x9090);
-            cbHeroClick.Enabled = (cbHeroClick.Checked || (Program.ExeData.Twobyteload(0, 167847) == (ushort)0x3174 && Program.ExeData.Twobyteload(0, 168902) == (ushort)0x0C74));
+            cbHeroClick.Checked = (Program.ExeData.Twobyteload(0, 167847) == 0x9090 && Program.ExeData.Twobyteload(0, 168902) == 0x9090);
+            cbHeroClick.Enabled = (cbHeroClick.Checked || (Program.ExeData.Twobyteload(0, 167847) == 0x3174 && Program.ExeData.Twobyteload(0, 168902) == 0x0C74));
 
             cbClassUpInfo.Checked = (Program.ExeData.Onebyteload(0, 498690) == (byte)0x00 && Program.ExeData.Onebyteload(0, 432709) == (byte)0x00);
             // Besides the flag bytes, the two bytes three positions earlier must both read 0x45C7
             // before either flag can be changed.
             cbClassUpInfo.Enabled = ((cbClassUpInfo.Checked || (Program.ExeData.Onebyteload(0, 498690) == (byte)0x80 && Program.ExeData.Onebyteload(0, 432709) == (byte)0x80)) &&
-                (Program.ExeData.Twobyteload(0, 498687) == (ushort)0x45C7 && Program.ExeData.Twobyteload(0, 432706) == (ushort)0x45C7));
+                (Program.ExeData.Twobyteload(0, 498687) == 0x45C7 && Program.ExeData.Twobyteload(0, 432706) == 0x45C7));
         }
 
         private void btnEtcSave_Click(object sender, EventArgs e)
         {
             if (cbHeroClick.Enabled)
             {
-                Program.ExeData.Twobytesave(0, 167847, (ushort)(cbHeroClick.Checked ? 0x9090 : 0x3174));
-                Program.ExeData.Twobytesave(0, 168902, (ushort)(cbHeroClick.Checked ? 0x9090 : 0x0C74));
+                Program.ExeData.Twobytesave(0, 167847, cbHeroClick.Checked ? 0x9090 : 0x3174);
+                Program.ExeData.Twobytesave(0, 168902, cbHeroClick.Checked ? 0x9090 : 0x0C74);
             }
 
             if (cbClassUpInfo.Enabled)
