@@ -15,7 +15,7 @@ namespace CczEditor.Config
         /// <summary>
         /// EXE offset of the equipment type names, one 5-byte slot for each pair of codes.
         /// </summary>
-        const int EquipmentNameOffset = 0x8AC70;
+        public const int EquipmentNameOffset = 0x8AC70;
 
         public Dictionary<string, int> Configs { get; set; } = new Dictionary<string, int>();
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
+using CczEditor.Config;
 
 namespace CczEditor.Controls.DataControls
 {
@@ -56,14 +57,14 @@ namespace CczEditor.Controls.DataControls
 
                 // Bytes from index 9 are one flag per equipment type. The first set flag under
                 // WeaponsMax names the weapon, then the loop jumps to the armour range. Names sit
-                // 5 bytes apart per pair of types, e.g. ae = 6 reads 0x8AC70 + 15.
+                // 5 bytes apart per pair of types, e.g. ae = 6 reads EquipmentNameOffset + 15.
                 for (int a = 9, ae = 0; ae < eqypment.Count; a++, ae++)
                 {
                     if (data[a] == 1)
                     {
                         if (ae < Wepons)
                         {
-                            lblWaponName.Text = Utils.ByteToString(Program.ExeData.Nameload(0x8AC70 + 5 * (ae / 2), 8), 0, 4);
+                            lblWaponName.Text = Utils.ByteToString(Program.ExeData.Nameload(ItemConfigInfo.EquipmentNameOffset + 5 * (ae / 2), 8), 0, 4);
 
                             // The loop's increment then lands on the first armour code.
                             a = 8 + Wepons;
@@ -71,7 +72,7 @@ namespace CczEditor.Controls.DataControls
                         }
                         else if (ae < Armors)
                         {
-                            lblArmorName.Text = Utils.ByteToString(Program.ExeData.Nameload(0x8AC70 + 5 * (ae / 2), 8), 0, 4);
+                            lblArmorName.Text = Utils.ByteToString(Program.ExeData.Nameload(ItemConfigInfo.EquipmentNameOffset + 5 * (ae / 2), 8), 0, 4);
 
                             a = 9 + Armors;
                             ae = Armors;
