@@ -280,8 +280,8 @@ namespace CczEditor.Controls.DataControls
                 {
                     // Index / 6 is 0 or 1, so the walk preview alternates rows 1 and 2, switching
                     // every 6 ticks.
-                    SetImage(pbPmap1, CopyOf(PmapobjsImage(lbPmapObjList.SelectedIndex * 2, (Index / 6) + 1)));
-                    SetImage(pbPmap2, CopyOf(PmapobjsImage((lbPmapObjList.SelectedIndex * 2) + 1, (Index / 6) + 1)));
+                    SetImage(pbPmap1, Frame(PmapobjsImage(lbPmapObjList.SelectedIndex * 2, (Index / 6) + 1)));
+                    SetImage(pbPmap2, Frame(PmapobjsImage((lbPmapObjList.SelectedIndex * 2) + 1, (Index / 6) + 1)));
                 }
                 else if (rbtnSmapObj.Checked)
                 {
@@ -381,33 +381,33 @@ namespace CczEditor.Controls.DataControls
             {
                 // Index / 3 runs from 0 to 3. The three boxes show the same phase in the rows that
                 // start at 0, 4 and 8.
-                SetImage(pbOneAtk1, CopyOf(AtkImage(count, Index / 3)));
-                SetImage(pbOneAtk2, CopyOf(AtkImage(count, Index / 3 + 4)));
-                SetImage(pbOneAtk3, CopyOf(AtkImage(count, Index / 3 + 8)));
-                SetImage(pbTwoAtk1, three ? CopyOf(AtkImage(count + choice, Index / 3)) : null);
-                SetImage(pbTwoAtk2, three ? CopyOf(AtkImage(count + choice, Index / 3 + 4)) : null);
-                SetImage(pbTwoAtk3, three ? CopyOf(AtkImage(count + choice, Index / 3 + 8)) : null);
-                SetImage(pbThreeAtk1, three ? CopyOf(AtkImage(count + choice * 2, Index / 3)) : null);
-                SetImage(pbThreeAtk2, three ? CopyOf(AtkImage(count + choice * 2, Index / 3 + 4)) : null);
-                SetImage(pbThreeAtk3, three ? CopyOf(AtkImage(count + choice * 2, Index / 3 + 8)) : null);
+                SetImage(pbOneAtk1, Frame(AtkImage(count, Index / 3)));
+                SetImage(pbOneAtk2, Frame(AtkImage(count, Index / 3 + 4)));
+                SetImage(pbOneAtk3, Frame(AtkImage(count, Index / 3 + 8)));
+                SetImage(pbTwoAtk1, three ? Frame(AtkImage(count + choice, Index / 3)) : null);
+                SetImage(pbTwoAtk2, three ? Frame(AtkImage(count + choice, Index / 3 + 4)) : null);
+                SetImage(pbTwoAtk3, three ? Frame(AtkImage(count + choice, Index / 3 + 8)) : null);
+                SetImage(pbThreeAtk1, three ? Frame(AtkImage(count + choice * 2, Index / 3)) : null);
+                SetImage(pbThreeAtk2, three ? Frame(AtkImage(count + choice * 2, Index / 3 + 4)) : null);
+                SetImage(pbThreeAtk3, three ? Frame(AtkImage(count + choice * 2, Index / 3 + 8)) : null);
             }
 
             if (this.UnitMov != null && this.UnitMov.Exists)
             {
                 // Index / 6 is 0 or 1, taken from row pairs 0-1, 2-3 and 4-5. The cry box uses
                 // rows 9-10.
-                SetImage(pbOneMov1, CopyOf(MovImage(count, Index / 6)));
-                SetImage(pbOneMov2, CopyOf(MovImage(count, Index / 6 + 2)));
-                SetImage(pbOneMov3, CopyOf(MovImage(count, Index / 6 + 4)));
-                SetImage(pbOneCry, CopyOf(MovImage(count, Index / 6 + 9)));
-                SetImage(pbTwoMov1, three ? CopyOf(MovImage(count + choice, Index / 6)) : null);
-                SetImage(pbTwoMov2, three ? CopyOf(MovImage(count + choice, Index / 6 + 2)) : null);
-                SetImage(pbTwoMov3, three ? CopyOf(MovImage(count + choice, Index / 6 + 4)) : null);
-                SetImage(pbTwoCry, three ? CopyOf(MovImage(count + choice, Index / 6 + 9)) : null);
-                SetImage(pbThreeMov1, three ? CopyOf(MovImage(count + choice * 2, Index / 6)) : null);
-                SetImage(pbThreeMov2, three ? CopyOf(MovImage(count + choice * 2, Index / 6 + 2)) : null);
-                SetImage(pbThreeMov3, three ? CopyOf(MovImage(count + choice * 2, Index / 6 + 4)) : null);
-                SetImage(pbThreeCry, three ? CopyOf(MovImage(count + choice * 2, Index / 6 + 9)) : null);
+                SetImage(pbOneMov1, Frame(MovImage(count, Index / 6)));
+                SetImage(pbOneMov2, Frame(MovImage(count, Index / 6 + 2)));
+                SetImage(pbOneMov3, Frame(MovImage(count, Index / 6 + 4)));
+                SetImage(pbOneCry, Frame(MovImage(count, Index / 6 + 9)));
+                SetImage(pbTwoMov1, three ? Frame(MovImage(count + choice, Index / 6)) : null);
+                SetImage(pbTwoMov2, three ? Frame(MovImage(count + choice, Index / 6 + 2)) : null);
+                SetImage(pbTwoMov3, three ? Frame(MovImage(count + choice, Index / 6 + 4)) : null);
+                SetImage(pbTwoCry, three ? Frame(MovImage(count + choice, Index / 6 + 9)) : null);
+                SetImage(pbThreeMov1, three ? Frame(MovImage(count + choice * 2, Index / 6)) : null);
+                SetImage(pbThreeMov2, three ? Frame(MovImage(count + choice * 2, Index / 6 + 2)) : null);
+                SetImage(pbThreeMov3, three ? Frame(MovImage(count + choice * 2, Index / 6 + 4)) : null);
+                SetImage(pbThreeCry, three ? Frame(MovImage(count + choice * 2, Index / 6 + 9)) : null);
             }
 
             if (this.UnitMov != null && this.UnitMov.Exists && this.UnitSpc != null && this.UnitSpc.Exists)
@@ -416,93 +416,95 @@ namespace CczEditor.Controls.DataControls
                 // special frames are shown.
                 if (Index < 8)
                 {
-                    SetImage(pbOneDef1, CopyOf(MovImage(count, 6)));
-                    SetImage(pbOneDef2, CopyOf(MovImage(count, 7)));
-                    SetImage(pbOneDef3, CopyOf(MovImage(count, 8)));
-                    SetImage(pbOneHit, CopyOf(MovImage(count, 6)));
-                    SetImage(pbTwoDef1, three ? CopyOf(MovImage(count + choice, 6)) : null);
-                    SetImage(pbTwoDef2, three ? CopyOf(MovImage(count + choice, 7)) : null);
-                    SetImage(pbTwoDef3, three ? CopyOf(MovImage(count + choice, 8)) : null);
-                    SetImage(pbTwoHit, three ? CopyOf(MovImage(count + choice, 6)) : null);
-                    SetImage(pbThreeDef1, three ? CopyOf(MovImage(count + choice * 2, 6)) : null);
-                    SetImage(pbThreeDef2, three ? CopyOf(MovImage(count + choice * 2, 7)) : null);
-                    SetImage(pbThreeDef3, three ? CopyOf(MovImage(count + choice * 2, 8)) : null);
-                    SetImage(pbThreeHit, three ? CopyOf(MovImage(count + choice * 2, 6)) : null);
+                    SetImage(pbOneDef1, Frame(MovImage(count, 6)));
+                    SetImage(pbOneDef2, Frame(MovImage(count, 7)));
+                    SetImage(pbOneDef3, Frame(MovImage(count, 8)));
+                    SetImage(pbOneHit, Frame(MovImage(count, 6)));
+                    SetImage(pbTwoDef1, three ? Frame(MovImage(count + choice, 6)) : null);
+                    SetImage(pbTwoDef2, three ? Frame(MovImage(count + choice, 7)) : null);
+                    SetImage(pbTwoDef3, three ? Frame(MovImage(count + choice, 8)) : null);
+                    SetImage(pbTwoHit, three ? Frame(MovImage(count + choice, 6)) : null);
+                    SetImage(pbThreeDef1, three ? Frame(MovImage(count + choice * 2, 6)) : null);
+                    SetImage(pbThreeDef2, three ? Frame(MovImage(count + choice * 2, 7)) : null);
+                    SetImage(pbThreeDef3, three ? Frame(MovImage(count + choice * 2, 8)) : null);
+                    SetImage(pbThreeHit, three ? Frame(MovImage(count + choice * 2, 6)) : null);
                 }
                 else
                 {
-                    SetImage(pbOneDef1, CopyOf(SpcImage(count, 0)));
-                    SetImage(pbOneDef2, CopyOf(SpcImage(count, 1)));
-                    SetImage(pbOneDef3, CopyOf(SpcImage(count, 2)));
-                    SetImage(pbOneHit, CopyOf(SpcImage(count, 3)));
-                    SetImage(pbTwoDef1, three ? CopyOf(SpcImage(count + choice, 0)) : null);
-                    SetImage(pbTwoDef2, three ? CopyOf(SpcImage(count + choice, 1)) : null);
-                    SetImage(pbTwoDef3, three ? CopyOf(SpcImage(count + choice, 2)) : null);
-                    SetImage(pbTwoHit, three ? CopyOf(SpcImage(count + choice, 3)) : null);
-                    SetImage(pbThreeDef1, three ? CopyOf(SpcImage(count + choice * 2, 0)) : null);
-                    SetImage(pbThreeDef2, three ? CopyOf(SpcImage(count + choice * 2, 1)) : null);
-                    SetImage(pbThreeDef3, three ? CopyOf(SpcImage(count + choice * 2, 2)) : null);
-                    SetImage(pbThreeHit, three ? CopyOf(SpcImage(count + choice * 2, 3)) : null);
+                    SetImage(pbOneDef1, Frame(SpcImage(count, 0)));
+                    SetImage(pbOneDef2, Frame(SpcImage(count, 1)));
+                    SetImage(pbOneDef3, Frame(SpcImage(count, 2)));
+                    SetImage(pbOneHit, Frame(SpcImage(count, 3)));
+                    SetImage(pbTwoDef1, three ? Frame(SpcImage(count + choice, 0)) : null);
+                    SetImage(pbTwoDef2, three ? Frame(SpcImage(count + choice, 1)) : null);
+                    SetImage(pbTwoDef3, three ? Frame(SpcImage(count + choice, 2)) : null);
+                    SetImage(pbTwoHit, three ? Frame(SpcImage(count + choice, 3)) : null);
+                    SetImage(pbThreeDef1, three ? Frame(SpcImage(count + choice * 2, 0)) : null);
+                    SetImage(pbThreeDef2, three ? Frame(SpcImage(count + choice * 2, 1)) : null);
+                    SetImage(pbThreeDef3, three ? Frame(SpcImage(count + choice * 2, 2)) : null);
+                    SetImage(pbThreeHit, three ? Frame(SpcImage(count + choice * 2, 3)) : null);
                 }
 
                 // The cheer box goes through six two-tick steps: row 6, row 8, row 7, mirrored row
                 // 8, row 6, then special frame 4.
                 if ((Index < 2) && (Index >= 0))
                 {
-                    SetImage(pbOneCheer, CopyOf(MovImage(count, 6)));   //앞
-                    SetImage(pbTwoCheer, three ? CopyOf(MovImage(count + choice, 6)) : null);
-                    SetImage(pbThreeCheer, three ? CopyOf(MovImage(count + choice * 2, 6)) : null);
+                    SetImage(pbOneCheer, Frame(MovImage(count, 6)));   //앞
+                    SetImage(pbTwoCheer, three ? Frame(MovImage(count + choice, 6)) : null);
+                    SetImage(pbThreeCheer, three ? Frame(MovImage(count + choice * 2, 6)) : null);
                 }
                 else if ((Index < 4) && (Index >= 2))
                 {
-                    SetImage(pbOneCheer, CopyOf(MovImage(count, 8)));   //뒤
-                    SetImage(pbTwoCheer, three ? CopyOf(MovImage(count + choice, 8)) : null);
-                    SetImage(pbThreeCheer, three ? CopyOf(MovImage(count + choice * 2, 8)) : null);
+                    SetImage(pbOneCheer, Frame(MovImage(count, 8)));   //뒤
+                    SetImage(pbTwoCheer, three ? Frame(MovImage(count + choice, 8)) : null);
+                    SetImage(pbThreeCheer, three ? Frame(MovImage(count + choice * 2, 8)) : null);
                 }
                 else if ((Index < 6) && (Index >= 4))
                 {
-                    SetImage(pbOneCheer, CopyOf(MovImage(count, 7))); //옆
-                    SetImage(pbTwoCheer, three ? CopyOf(MovImage(count + choice, 7)) : null);
-                    SetImage(pbThreeCheer, three ? CopyOf(MovImage(count + choice * 2, 7)) : null);
+                    SetImage(pbOneCheer, Frame(MovImage(count, 7))); //옆
+                    SetImage(pbTwoCheer, three ? Frame(MovImage(count + choice, 7)) : null);
+                    SetImage(pbThreeCheer, three ? Frame(MovImage(count + choice * 2, 7)) : null);
                 }
                 else if ((Index < 8) && (Index >= 6))
                 {
                     // A copy is flipped so the image cached by the row helper is not mirrored.
-                    Image ImageOne = CopyOf(MovImage(count, 8));
+                    Image ImageOne = Frame(MovImage(count, 8));
                     ImageOne.RotateFlip(RotateFlipType.RotateNoneFlipX);
                     SetImage(pbOneCheer, ImageOne);
 
-                    Image ImageTwo = three ? CopyOf(MovImage(count + choice, 8)) : null;
+                    Image ImageTwo = three ? Frame(MovImage(count + choice, 8)) : null;
                     if (ImageTwo != null)
                         ImageTwo.RotateFlip(RotateFlipType.RotateNoneFlipX);
                     SetImage(pbTwoCheer, ImageTwo);
 
-                    Image ImageThree = three ? CopyOf(MovImage(count + choice * 2, 8)) : null;
+                    Image ImageThree = three ? Frame(MovImage(count + choice * 2, 8)) : null;
                     if (ImageThree != null)
                         ImageThree.RotateFlip(RotateFlipType.RotateNoneFlipX);
                     SetImage(pbThreeCheer, ImageThree);
                 }
                 else if ((Index < 10) && (Index >= 8))
                 {
-                    SetImage(pbOneCheer, CopyOf(MovImage(count, 6)));
-                    SetImage(pbTwoCheer, three ? CopyOf(MovImage(count + choice, 6)) : null);
-                    SetImage(pbThreeCheer, three ? CopyOf(MovImage(count + choice * 2, 6)) : null);
+                    SetImage(pbOneCheer, Frame(MovImage(count, 6)));
+                    SetImage(pbTwoCheer, three ? Frame(MovImage(count + choice, 6)) : null);
+                    SetImage(pbThreeCheer, three ? Frame(MovImage(count + choice * 2, 6)) : null);
                 }
                 else if ((Index < 12) && (Index >= 10))
                 {
-                    SetImage(pbOneCheer, CopyOf(SpcImage(count, 4)));
-                    SetImage(pbTwoCheer, three ? CopyOf(SpcImage(count + choice, 4)) : null);
-                    SetImage(pbThreeCheer, three ? CopyOf(SpcImage(count + choice * 2, 4)) : null);
+                    SetImage(pbOneCheer, Frame(SpcImage(count, 4)));
+                    SetImage(pbTwoCheer, three ? Frame(SpcImage(count + choice, 4)) : null);
+                    SetImage(pbThreeCheer, three ? Frame(SpcImage(count + choice * 2, 4)) : null);
                 }
             }
         }
 
-        private static Image CopyOf(Image source)
+        /// <summary>
+        /// The sprite getters already return a new bitmap of their own, so it is shown without a
+        /// copy. A missing sprite (null) throws, which ends the tick as before.
+        /// </summary>
+        private static Image Frame(Image frame)
         {
-            using (source)
-            {
-                return new Bitmap(source);
-            }
+            if (frame == null) throw new ArgumentNullException(nameof(frame));
+            return frame;
         }
 
         private static void SetImage(PictureBox box, Image image)
