@@ -528,14 +528,14 @@ namespace CczEditor.Controls.DataControls
                 {
                     // An empty or unparsable box keeps the stored byte. The byte cast keeps only
                     // the low 8 bits, so a three-digit entry of 300 is stored as 44.
-                    Program.ExeData.Onebytesave(0, 0xA0E88, RatioByte(this.txtSilenceRatio.Text, 0xA0E88));
-                    Program.ExeData.Onebytesave(0, 0xA0E89, RatioByte(this.txtPoisonRatio.Text, 0xA0E89));
-                    Program.ExeData.Onebytesave(0, 0xA0E8A, RatioByte(this.txtImmovabilityRatio.Text, 0xA0E8A));
-                    Program.ExeData.Onebytesave(0, 0xA0E8B, RatioByte(this.txtConfusionRatio.Text, 0xA0E8B));
-                    Program.ExeData.Onebytesave(0, 0xA0E8C, RatioByte(this.txtFirstSilence.Text, 0xA0E8C));
-                    Program.ExeData.Onebytesave(0, 0xA0E8D, RatioByte(this.txtFirstPoison.Text, 0xA0E8D));
-                    Program.ExeData.Onebytesave(0, 0xA0E8E, RatioByte(this.txtFirstImmovability.Text, 0xA0E8E));
-                    Program.ExeData.Onebytesave(0, 0xA0E8F, RatioByte(this.txtFirstConfusion.Text, 0xA0E8F));
+                    SaveRatio(this.txtSilenceRatio, 0xA0E88);
+                    SaveRatio(this.txtPoisonRatio, 0xA0E89);
+                    SaveRatio(this.txtImmovabilityRatio, 0xA0E8A);
+                    SaveRatio(this.txtConfusionRatio, 0xA0E8B);
+                    SaveRatio(this.txtFirstSilence, 0xA0E8C);
+                    SaveRatio(this.txtFirstPoison, 0xA0E8D);
+                    SaveRatio(this.txtFirstImmovability, 0xA0E8E);
+                    SaveRatio(this.txtFirstConfusion, 0xA0E8F);
                 }
 
                 int offset = Program.CurrentConfig.TreasureConfigs.EffAtkOffset(lbListEffAtk.SelectedIndex);
@@ -555,7 +555,7 @@ namespace CczEditor.Controls.DataControls
                 {
                     // MaxLength 5 allows values up to 99999, but only the low byte is stored. For
                     // example, 1000 is saved as 232.
-                    Program.ExeData.Onebytesave(0, 0xA140C, RatioByte(this.txtMoneyRatio.Text, 0xA140C));
+                    SaveRatio(this.txtMoneyRatio, 0xA140C);
                 }
 
                 int offset = Program.CurrentConfig.TreasureConfigs.SpcDefOffset(lbListSpcDef.SelectedIndex);
@@ -1025,10 +1025,13 @@ namespace CczEditor.Controls.DataControls
         }
         #endregion
 
-        private static byte RatioByte(string text, int address)
+        private static void SaveRatio(TextBox box, int address)
         {
             int value;
-            return int.TryParse(text, out value) ? (byte)value : (byte)Program.ExeData.Onebyteload(0, address);
+            if (int.TryParse(box.Text, out value))
+            {
+                Program.ExeData.Onebytesave(0, address, (byte)value);
+            }
         }
 
         private void btnSpcEdit_Click(object sender, EventArgs e)
