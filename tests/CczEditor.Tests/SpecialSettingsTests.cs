@@ -139,13 +139,16 @@ namespace CczEditor.Tests
             // Ability grades: limits shown doubled (no SingularAttribute), then the letters.
             var grades = Find<ListView>(editor, "lvAbilLevel");
             Assert.Equal(new[] { "0", "80", "140", "200" }, grades.Items.Cast<ListViewItem>().Select(item => item.Text));
+            grades.Items[0].Text = "60";
             grades.Items[3].Text = "300";
             Click(editor, "btnAbilSave");
             Find<RadioButton>(editor, "rbtnWord").Checked = true;
             Assert.Equal("S", grades.Items[3].Text);
+            grades.Items[2].Text = "갑";
             grades.Items[3].Text = "X";
             Click(editor, "btnAbilSave");
-            Assert.Equal(new byte[] { 0, 40, 70, 150 }, Exe(0xBE440, 4));
+            Assert.Equal(new byte[] { 30, 40, 70, 150 }, Exe(0xBE440, 4));
+            Assert.Equal("갑", Text(0xBE408, 2));
             Assert.Equal("X", Text(0xBE40C, 2));
 
             Find<ComboBox>(editor, "cbDollUnitStart").SelectedIndex = 4;
@@ -189,6 +192,7 @@ namespace CczEditor.Tests
 
             editor = Open(3);
             grades = Find<ListView>(editor, "lvAbilLevel");
+            Assert.Equal("60", grades.Items[0].Text);
             Assert.Equal("300", grades.Items[3].Text);
             Assert.Equal("X", grades.Items[3].SubItems[1].Text);
             Assert.Equal(4, Find<ComboBox>(editor, "cbDollUnitStart").SelectedIndex);

@@ -391,12 +391,13 @@ namespace CczEditor.Controls.DataControls
         {
             if (rbtnAbil.Checked)
             {
-                // Entries with offset 0 have no stored byte and are skipped. The others are
-                // divided by factor before being written, so with factor 4, 103 is stored as 25.
+                // Entries with offset 0 have no stored byte: they are skipped and show 0, as on load.
+                // The others are divided by factor before being written, so with factor 4, 103 is
+                // stored as 25.
                 for (int i = 0; i < Program.CurrentConfig.SpecialConfigs.ClassLimit_Offsets.Count; i++)
                 {
                     int offset = Program.CurrentConfig.SpecialConfigs.ClassLimitOffset(i);
-                    lvAbilLevel.Items[0].Text = "0";
+                    if (offset == 0) lvAbilLevel.Items[i].Text = "0";
                     if (offset != 0)
                     {
                         // The edit check accepts values up to 255 * factor, so the text is parsed
@@ -411,9 +412,8 @@ namespace CczEditor.Controls.DataControls
                 for (int i = 0; i < Program.CurrentConfig.SpecialConfigs.Class_Offsets.Count; i++)
                 {
                     int offset = Program.CurrentConfig.SpecialConfigs.ClassOffset(i);
-                    // Labels are cut to the byte limit before writing. The field at each offset is
-                    // written with a length of 2.
-                    lvAbilLevel.Items[i].Text = Utils.ByteLimit(1, lvAbilLevel.Items[i].Text);
+                    // Labels are cut to the field's 2 bytes before writing.
+                    lvAbilLevel.Items[i].Text = Utils.ByteLimit(2, lvAbilLevel.Items[i].Text);
                     Program.ExeData.Namesave(offset, 2, Utils.GetBytes(lvAbilLevel.Items[i].Text));
                 }
             }
